@@ -1,0 +1,112 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using CodeTecControls;
+using CodeTecLib;
+using MyInformation;
+using RestaurantHome;
+using RestaurantHome.Data;
+using YandexTranslate;
+
+using static RestaurantHome.MyInformation;
+using static RestaurantHome.Tools.MyClasses;
+using static RestaurantHome.MyTypes;
+using static MyInformation.Msg;
+using static RestaurantHome.Properties.Settings;
+using static CodeTecLib.CodeTecFunctions;
+
+namespace RestaurantHome.Tools
+{
+    static class MyDbRepair
+    {
+        #region Variable
+        static Restaurant_POS_Entities _ctx;
+        #endregion
+
+        #region CheckInvoiceGross
+        /// <summary>
+        /// Rebuilds every invoice's Gross as the sum of its detail lines' Total and saves all
+        /// changes at once; returns false after showing and logging any error.
+        /// </summary>
+        public static bool CheckInvoiceGross()
+        {
+	        try
+            {
+                using (_ctx = new Restaurant_POS_Entities())
+                {
+                    // Both tables are loaded fully into memory, then each invoice scans every
+                    // detail row, so work grows with invoices times details.
+                    var db = _ctx.invoices.ToList();
+                    var ds = _ctx.invoice_details.ToList();
+
+                    foreach (invoice inv in db)
+                    {
+                        // An invoice with no detail rows ends with Gross 0.
+                        double gross = 0;
+
+                        foreach (invoice_details det in ds)
+                        {
+                            if (det.Invoice_ID != inv.ID) continue;
+                            gross += det.Total;
+                        }
+
+                        inv.Gross = gross;
+                    }
+
+                    _ctx.SaveChanges();
+                    return true;
+                }
+
+            }
+            catch(Exception ex)
+            {
+                ex.ShowErrorMessageWithLog(true);
+                return false;
+            }
+
+
+        }
+        #endregion
+
+        #region MyRegion
+        /// <summary>
+        /// Recomputes every invoice's Total from Gross, Discount, Vat and Others; run after
+        /// CheckInvoiceGross so Gross is current.
+        /// </summary>
+        public static bool CheckInvoiceTotal()
+        {
+            try
+            {
+                // This context is not disposed here, unlike the one in CheckInvoiceGross, and
+                // stays in the shared field.
+                _ctx = new Restaurant_POS_Entities();
+                var invoices = _ctx.invoices;
+
+                foreach (invoice inv in invoices)
+                {
+                    double total = 0;
+
+                    double gross = inv.Gross;
+                    double disct = inv.Discount;
+                    double vat = inv.Vat;
+                    double others = inv.Others;
+
+                    // The inner bracket is the discount amount, so this is the discounted gross
+                    // minus Vat and Others; the final argument 3 is passed to SetDiscount as
+                    // given.
+                    total += (gross - (gross - gross.SetDiscount(disct, 3)) - vat - others);
+                    inv.Total = total;
+                }
+
+                _ctx.SaveChanges();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                ex.ShowErrorMessageWithLog(true);
+                return false;
+            }
+        }
+        #endregion
+    }
+}
