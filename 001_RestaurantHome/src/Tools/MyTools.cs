@@ -1,0 +1,101 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using CodeTecLib;
+using MySqlConnector;
+using RestaurantHome.Data;
+using Syncfusion.Windows.Forms.Grid.Grouping;
+
+namespace RestaurantHome.Tools
+{
+    /// <summary>
+    /// General helpers shared by the screens of both programs.
+    /// </summary>
+    public static class MyTools
+    {
+        #region Privileges
+        /// <summary>
+        /// True when the logged-in user holds the privilege code (MyPrivileges).
+        /// </summary>
+        public static bool HavePrivilege(int privilegeId)
+        {
+            return MyInformation.Privileges != null && MyInformation.Privileges.Any(p => p.ID == privilegeId);
+        }
+        #endregion
+
+        #region Database
+        public static bool TableColumnExists(string table, string column)
+        {
+            using (var ctx = new Restaurant_POS_Entities())
+            {
+                return ctx.Database.SqlQuery<int>(@"SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS
+                        WHERE TABLE_SCHEMA = @schema AND TABLE_NAME = @table AND COLUMN_NAME = @column",
+                    new MySqlParameter("@schema", MyConnection.Database),
+                    new MySqlParameter("@table", table),
+                    new MySqlParameter("@column", column)).First() > 0;
+            }
+        }
+
+        /// <summary>
+        /// The trial limit: while the app is not registered, no more than the given number of
+        /// invoices and vouchers together.
+        /// </summary>
+        public static bool AllowAddTranx(int limit)
+        {
+            if (MyInformation.IsRegistered) return true;
+            using (var ctx = new Restaurant_POS_Entities())
+            {
+                if (ctx.invoices.Count() + ctx.vouchers.Count() < limit) return true;
+            }
+            MyInformation.Msg.ShowWarningMessage(string.Format(Properties.Resources.msg_TrialLimit, limit));
+            return false;
+        }
+
+        /// <summary>
+        /// Recomputes each item's quantity from its invoice lines, in the directions that
+        /// FrmManageInvoice.UpdateStock moves the stock.
+        /// </summary>
+        public static void CheckStock(bool showMessage)
+        {
+            try
+            {
+                using (var ctx = new Restaurant_POS_Entities())
+                {
+                    var details = ctx.invoice_details.ToList();
+                    foreach (var item in ctx.stocks.ToList())
+                    {
+                        var pack = CodeTecNumbers.GetDoubleNumber(item.Pack, 3);
+                        double qty = 0;
+                        foreach (var det in details.Where(d => d.Item_ID == item.Item_ID))
+                        {
+                            var type = det.Transaction_Type;
+                            if (type == MyTransactions.Invoice.Purchase) qty += det.DebitQty * pack;
+                            else if (type == MyTransactions.Invoice.ReturnSales) qty += det.DebitQty * pack;
+                            else if (type == MyTransactions.Invoice.AdjustIn || type == MyTransactions.Invoice.OpeningStock) qty += det.DebitQty;
+                            else if (type == MyTransactions.Invoice.Sales || type == MyTransactions.Invoice.ReturnPurchase) qty -= det.CreditQty * pack;
+                            else if (type == MyTransactions.Invoice.Pos || type == MyTransactions.Invoice.AdjustOut) qty -= det.CreditQty;
+                        }
+                        item.Quantity = qty;
+                    }
+                    ctx.SaveChanges();
+                }
+                if (showMessage) MyInformation.Msg.ShowInformationMessage(Properties.Resources.msg_Done);
+            }
+            catch (Exception ex)
+            {
+                MyInformation.Msg.ShowErrorMessageWithLog(ex);
+            }
+        }
+        #endregion
+
+        #region Formats
+        /// <summary>
+        /// An amount with commas and the local currency's name.
+        /// </summary>
+        public static string SetLcCurrencyFormat(double amount)
+        {
+            return CodeTecNumbers.SetCommas(amount, 2d) + " " + MyInformation.LcCurrencyName;
+        }
+        #endregion
+    }
+}
