@@ -127,7 +127,7 @@ namespace RestaurantPOS
         private void btnChoose_Click(object sender, EventArgs e)
         {
             var choose =
-                new RestaurantHome.Lists.FrmChooseAccount(MyTypes.AccountType.Contacts, 2);
+                new RestaurantHome.Lists.FrmChooseAccount(MyTypes.AccountType.Customers, 2);
             choose.ChooseAccount += F_ChooseAccount;
             choose.ShowDialog();
         }
@@ -230,7 +230,7 @@ namespace RestaurantPOS
 
                 // Without the privilege the discount is hidden whatever the config says. Hiding
                 // the box does not reset its value.
-                if (!MyTools.HavePrivilege((int)MyTypes.Menus.SalesCampaings))
+                if (!MyTools.HavePrivilege(MyPrivileges.Transactions.AllowDiscount))
                 {
                     lblDiscountPerc.Visible = kpdDiscount.Visible = txtDiscountPerc.Visible = false;
                 }

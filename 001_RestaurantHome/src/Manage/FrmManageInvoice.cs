@@ -14,7 +14,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using static RestaurantHome.Tools.MyInformation;
-using static RestaurantHome.Tools.MyInformation.Msg;
 using static RestaurantHome.Tools.MyClasses;
 
 namespace RestaurantHome.Manage
@@ -144,7 +143,7 @@ namespace RestaurantHome.Manage
                 txtDiscountPerc.Text = CodeTecNumbers.SetCommas(discountPerc);
                 txtTotal.Text = CodeTecNumbers.SetCommas(total);
             }
-            catch (Exception ex) { ShowErrorMessageWithLog(ex); }
+            catch (Exception ex) { Msg.ShowErrorMessageWithLog(ex); }
         }
 
         private void ChooseFromStock()
@@ -155,7 +154,7 @@ namespace RestaurantHome.Manage
                 frm.ChooseStock += FChooseStock;
                 frm.ShowDialog();
             }
-            catch (Exception ex) { ShowErrorMessageWithLog(ex); }
+            catch (Exception ex) { Msg.ShowErrorMessageWithLog(ex); }
         }
 
         /// <summary>
@@ -209,7 +208,7 @@ namespace RestaurantHome.Manage
                 // An unsaved new invoice has nothing for a voucher to refer to.
                 if (_state == 3)
                 {
-                    ShowWarningMessage(Resources.msg_SaveBeforePrinting);
+                    Msg.ShowWarningMessage(Resources.msg_SaveBeforePrinting);
                     return;
                 }
                 // Purchases open a payment voucher; every other type opens a receipt.
@@ -223,7 +222,7 @@ namespace RestaurantHome.Manage
                 GetOverallBalance();
             }
             catch (Exception ex)
-            { ShowErrorMessageWithLog(ex); }
+            { Msg.ShowErrorMessageWithLog(ex); }
         }
 
         private void btnPrint_Click(object sender, EventArgs e)
@@ -232,7 +231,7 @@ namespace RestaurantHome.Manage
             // or the Closed box was changed after the form was shown.
             if (_changeOccur || _state == 3)
             {
-                ShowWarningMessage(Resources.msg_SaveBeforePrinting);
+                Msg.ShowWarningMessage(Resources.msg_SaveBeforePrinting);
             }
             else
             {
@@ -261,7 +260,7 @@ namespace RestaurantHome.Manage
                 // rate stops the save.
                 if (rate1 == 0 || rate2 == 0)
                 {
-                    ShowErrorMessage("Rates should not be zero!");
+                    Msg.ShowErrorMessage("Rates should not be zero!");
                     return;
                 }
 
@@ -527,7 +526,7 @@ namespace RestaurantHome.Manage
                 // database now holds.
                 _ctx = new Restaurant_POS_Entities();
 
-                ShowOkMessage();
+                Msg.ShowOkMessage();
 
                 if (_state == 3)
                 {
@@ -550,7 +549,7 @@ namespace RestaurantHome.Manage
                 GetOverallBalance();
             }
             catch (Exception ex)
-            { ShowErrorMessageWithLog(ex); }
+            { Msg.ShowErrorMessageWithLog(ex); }
         }
 
         private void BtnUtilities_Click(object sender, EventArgs e)
@@ -619,7 +618,7 @@ namespace RestaurantHome.Manage
                     btnPay.Hide();
                 }
             }
-            catch (Exception ex) { ShowErrorMessageWithLog(ex); }
+            catch (Exception ex) { Msg.ShowErrorMessageWithLog(ex); }
         }
 
         /// <summary>
@@ -708,7 +707,7 @@ namespace RestaurantHome.Manage
                 // again.
                 ChangeRate(false);
             }
-            catch (Exception ex) { ShowErrorMessageWithLog(ex); }
+            catch (Exception ex) { Msg.ShowErrorMessageWithLog(ex); }
         }
 
         private void dataGridView1_CellLeave(object sender, DataGridViewCellEventArgs e)
@@ -797,7 +796,7 @@ namespace RestaurantHome.Manage
                     }
                 }
             }
-            catch (Exception ex) { ShowErrorMessageWithLog(ex); }
+            catch (Exception ex) { Msg.ShowErrorMessageWithLog(ex); }
         }
 
         private void chkClosed_CheckedChanged(object sender, EventArgs e)
@@ -826,7 +825,7 @@ namespace RestaurantHome.Manage
                 var item = e.ItemChosen;
                 AddRecord(item);
             }
-            catch (Exception ex) { ShowErrorMessageWithLog(ex); }
+            catch (Exception ex) { Msg.ShowErrorMessageWithLog(ex); }
 
             CalculateAllRowTotals();
         }
@@ -874,7 +873,7 @@ namespace RestaurantHome.Manage
                 }
             }
             catch (Exception ex)
-            { ShowErrorMessageWithLog(ex); }
+            { Msg.ShowErrorMessageWithLog(ex); }
         }
 
         private void GetOverallBalance()
@@ -887,10 +886,10 @@ namespace RestaurantHome.Manage
         {
             try
             {
-                DialogResult dr = ShowQuestionMessage("Import all negative qty?");
+                DialogResult dr = Msg.ShowQuestionMessage("Import all negative qty?");
                 if (dr != DialogResult.Yes) return;
                 var stocks = _ctx.stocks.Where(s => s.Quantity < 0).ToList();
-                if (stocks.Count == 0) { ShowInfoMessage("No negative qty"); return; }
+                if (stocks.Count == 0) { Msg.ShowInfoMessage("No negative qty"); return; }
                 foreach (var item in stocks)
                 {
                     AddRecord(item, true, false);
@@ -898,17 +897,17 @@ namespace RestaurantHome.Manage
                 CalculateAllRowTotals();
             }
             catch (Exception ex)
-            { ShowErrorMessageWithLog(ex); }
+            { Msg.ShowErrorMessageWithLog(ex); }
         }
 
         private void MnuImportPositiveQty_Click(object sender, EventArgs e)
         {
             try
             {
-                DialogResult dr = ShowQuestionMessage("Import all positive qty?");
+                DialogResult dr = Msg.ShowQuestionMessage("Import all positive qty?");
                 if (dr != DialogResult.Yes) return;
                 var stocks = _ctx.stocks.Where(s => s.Quantity > 0).ToList();
-                if (stocks.Count == 0) { ShowInfoMessage("No positive qty"); return; }
+                if (stocks.Count == 0) { Msg.ShowInfoMessage("No positive qty"); return; }
                 foreach (var item in stocks)
                 {
                     AddRecord(item, false, true);
@@ -916,7 +915,7 @@ namespace RestaurantHome.Manage
                 CalculateAllRowTotals();
             }
             catch (Exception ex)
-            { ShowErrorMessageWithLog(ex); }
+            { Msg.ShowErrorMessageWithLog(ex); }
         }
 
         private void OnlyDigits_KeyPress(object sender, KeyPressEventArgs e)
@@ -1006,7 +1005,7 @@ namespace RestaurantHome.Manage
                 detail.Currency_Rate2 = rate2;
             }
             catch (Exception ex)
-            { ShowErrorMessageWithLog(ex); }
+            { Msg.ShowErrorMessageWithLog(ex); }
         }
 
         /// <summary>
@@ -1070,10 +1069,10 @@ namespace RestaurantHome.Manage
                     item.Quantity -= qty * portion;
                 }
                 // Marks the stock row as changed so the next SaveChanges writes it.
-                _ctx.Entry(item).State = System.Data.EntityState.Modified;
+                _ctx.Entry(item).State = EntityState.Modified;
             }
             catch (Exception ex)
-            { ShowErrorMessageWithLog(ex); }
+            { Msg.ShowErrorMessageWithLog(ex); }
         }
 
         #endregion Fixed Methods

@@ -9,7 +9,7 @@ namespace RestaurantHome.Manage {
     using RestaurantHome.Properties;
     using RestaurantHome.Reports;
     using RestaurantHome.Tools;
-    using RestaurantHome.Tools.MyClasses;
+    using static RestaurantHome.Tools.MyClasses;
 
     public partial class FrmManageVoucher : Form {
         #region Public Methods

@@ -7,7 +7,7 @@ using FastReport;
 using RestaurantHome.Data;
 using RestaurantHome.Data.POSDataSetTableAdapters;
 using RestaurantHome.Properties;
-using RestaurantHome.Tools.MyInformation;
+using static RestaurantHome.Tools.MyInformation;
 
 namespace RestaurantHome.Reports
 {

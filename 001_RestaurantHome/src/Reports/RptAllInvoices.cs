@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using CodeTecLib;
 using RestaurantHome.Data;
 using RestaurantHome.Tools;
-using RestaurantHome.Tools.MyClasses;
+using static RestaurantHome.Tools.MyClasses;
 
 namespace RestaurantHome.Reports
 {

@@ -6,7 +6,7 @@ using CodeTecLib;
 using FastReport;
 using RestaurantHome.Data;
 using RestaurantHome.Data.POSDataSetTableAdapters;
-using RestaurantHome.Tools.MyInformation;
+using static RestaurantHome.Tools.MyInformation;
 
 namespace RestaurantHome.Reports
 {

@@ -1,10 +1,9 @@
 using System;
 using CodeTecLib;
 using RestaurantHome.Data;
-using static RestaurantHome.MyInformation;
+using static RestaurantHome.Tools.MyInformation;
 using static RestaurantHome.Properties.Settings;
-using static RestaurantHome.MyTest.MyTestMethods;
-using static RestaurantHome.MyTypes;
+using static RestaurantHome.Tools.MyTypes;
 using System.Linq;
 using System.Windows.Forms;
 

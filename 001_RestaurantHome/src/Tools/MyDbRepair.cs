@@ -1,17 +1,13 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using CodeTecControls;
 using CodeTecLib;
-using MyInformation;
 using RestaurantHome;
 using RestaurantHome.Data;
-using YandexTranslate;
 
-using static RestaurantHome.MyInformation;
+using static RestaurantHome.Tools.MyInformation;
 using static RestaurantHome.Tools.MyClasses;
-using static RestaurantHome.MyTypes;
-using static MyInformation.Msg;
+using static RestaurantHome.Tools.MyTypes;
 using static RestaurantHome.Properties.Settings;
 using static CodeTecLib.CodeTecFunctions;
 
@@ -60,7 +56,7 @@ namespace RestaurantHome.Tools
             }
             catch(Exception ex)
             {
-                ex.ShowErrorMessageWithLog(true);
+                Msg.ShowErrorMessageWithLog(ex, true);
                 return false;
             }
 
@@ -103,7 +99,7 @@ namespace RestaurantHome.Tools
             }
             catch (Exception ex)
             {
-                ex.ShowErrorMessageWithLog(true);
+                Msg.ShowErrorMessageWithLog(ex, true);
                 return false;
             }
         }

@@ -8,7 +8,7 @@ using RestaurantHome.Manage;
 using RestaurantHome.Properties;
 using RestaurantHome.Reports;
 using RestaurantHome.Tools;
-using RestaurantHome.Tools.MyInformation;
+using static RestaurantHome.Tools.MyInformation;
 using Syncfusion.Grouping;
 
 namespace RestaurantHome.Uc
@@ -35,7 +35,7 @@ namespace RestaurantHome.Uc
                 gridGroupingControl1.TableDescriptor.Columns.Remove("colWorkHours");
             }
 
-            btnNew.Visible = accountType != MyTypes.AccountType.None;
+            btnNew.Visible = accountType != MyTypes.AccountType.All;
             MyStyles.GridGroupingControlStyle(gridGroupingControl1);
             // This fills the unbound colBalance and colWorkHours fields for each record when the
             // grid asks for their values.
@@ -142,7 +142,7 @@ namespace RestaurantHome.Uc
                 // Each reload replaces the context, so later deletes work against the entities of
                 // the latest load.
                 _ctx = new Restaurant_POS_Entities();
-                var accounts = _accountType == MyTypes.AccountType.None
+                var accounts = _accountType == MyTypes.AccountType.All
                     ? _ctx.accounts.ToList()
                     : _ctx.accounts.Where(s => s.TID == (int)_accountType).ToList();
                 // The search runs in memory on the loaded list and ignores case. Empty search text
