@@ -1,0 +1,30 @@
+namespace RestaurantHome.General
+{
+    partial class FrmInputDialog
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // FrmInputDialog
+            // 
+            this.Name = "FrmInputDialog";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+namespace RestaurantHome.Lists
+{
+    partial class FrmChooseAccount
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // FrmChooseAccount
+            // 
+            this.Name = "FrmChooseAccount";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+namespace RestaurantHome.Reports
+{
+    partial class FrmDetailsStock
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // FrmDetailsStock
+            // 
+            this.Name = "FrmDetailsStock";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}

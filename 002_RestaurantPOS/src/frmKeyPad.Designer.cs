@@ -1,0 +1,30 @@
+namespace RestaurantPOS
+{
+    partial class frmKeyPad
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // frmKeyPad
+            // 
+            this.Name = "frmKeyPad";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+namespace RestaurantPOS
+{
+    partial class frmLogin
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // frmLogin
+            // 
+            this.Name = "frmLogin";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
