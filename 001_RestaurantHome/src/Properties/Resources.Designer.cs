@@ -535,5 +535,23 @@ namespace RestaurantHome.Properties {
                 return ResourceManager.GetString("msg_Yes", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to This trial version allows {0} transactions only. Please register..
+        /// </summary>
+        public static string msg_TrialLimit {
+            get {
+                return ResourceManager.GetString("msg_TrialLimit", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Done..
+        /// </summary>
+        public static string msg_Done {
+            get {
+                return ResourceManager.GetString("msg_Done", resourceCulture);
+            }
+        }
     }
 }

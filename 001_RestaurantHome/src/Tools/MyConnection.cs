@@ -68,6 +68,30 @@ namespace RestaurantHome.Tools
                 throw new Exception(ex.ToString());
             }
         }
+        /// <summary>
+        /// Both programs call it at start. A missing database is made by Query, the patches, then
+        /// Query again, since its views read columns that only the patches add; on an existing
+        /// database only the patches' checks run.
+        /// </summary>
+        public static void PrepareDatabase()
+        {
+            bool exists;
+            using (var conn = new MySqlConnection(Connection(false)))
+            {
+                conn.Open();
+                var command = new MySqlCommand("SELECT COUNT(*) FROM INFORMATION_SCHEMA.SCHEMATA WHERE SCHEMA_NAME = @schema", conn);
+                command.Parameters.AddWithValue("@schema", Database);
+                exists = Convert.ToInt32(command.ExecuteScalar()) > 0;
+            }
+            if (!exists)
+            {
+                try { Execute_Query(Connection(false), Query); }
+                catch (Exception) { }
+            }
+            MyPatches.RunPatches();
+            if (!exists) Execute_Query(Connection(false), Query);
+        }
+
         public static string Query = string.Format(@"
 
 SET FOREIGN_KEY_CHECKS=0;

@@ -13,6 +13,33 @@ namespace RestaurantHome.Tools
     /// </summary>
     public static class MyTools
     {
+        #region Login
+        /// <summary>
+        /// Checks the user name and PIN against the active users, then loads into MyInformation
+        /// what the screens read. Both programs log in through it; false when no user fits.
+        /// </summary>
+        public static bool LogIn(string username, string pin)
+        {
+            using (var ctx = new Restaurant_POS_Entities())
+            {
+                var user = ctx.user_login.FirstOrDefault(u => u.Username == username && u.Password == pin && u.Active == 1);
+                if (user == null) return false;
+
+                var ids = (user.Privileges ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                MyInformation.User = user;
+                MyInformation.Privileges = ctx.privileges.Where(p => ids.Contains(p.ID)).ToList();
+                MyInformation.Translations = ctx.translations.ToList();
+                MyInformation.Transactions = ctx.transaction_types.ToList();
+                MyInformation.Config = ctx.configs.First();
+                MyInformation.Currencies = ctx.currencies.OrderBy(c => c.ID).ToList();
+                MyInformation.LcCurrencyName = MyInformation.Currencies[0].Name;
+                MyInformation.Settings = ctx.settings.First();
+                MyInformation.MyIniFile = new MyIniFile(Application.StartupPath + "\\Settings.ini");
+                return true;
+            }
+        }
+        #endregion
+
         #region Privileges
         /// <summary>
         /// True when the logged-in user holds the privilege code (MyPrivileges).
