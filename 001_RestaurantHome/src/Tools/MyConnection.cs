@@ -2,7 +2,7 @@ namespace RestaurantHome.Tools
 {
     using RestaurantHome.Data;
 
-    using MySql.Data.MySqlClient;
+    using MySqlConnector;
 
     using System;
     using System.Linq;
