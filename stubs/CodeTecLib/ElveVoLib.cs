@@ -87,13 +87,15 @@ namespace ElveVoLib
 
         public void ShowOkMessage() => MessageBox.Show("Done successfully.", _title, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
+        public void ShowInfoMessage(string text) => MessageBox.Show(text, _title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+
         public void ShowHandMessage(string text) => MessageBox.Show(text, _title, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
         public void ShowWarningMessage(string text) => MessageBox.Show(text, _title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
         public void ShowErrorMessage(string text) => MessageBox.Show(text, _title, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-        public DialogResult ShowQuestionMessage(string text, MessageBoxButtons buttons) =>
+        public DialogResult ShowQuestionMessage(string text, MessageBoxButtons buttons = MessageBoxButtons.YesNo) =>
             MessageBox.Show(text, _title, buttons, MessageBoxIcon.Question);
 
         /// <summary>Appends the error with the time to ErrorLog.txt beside the program, then shows it unless told not to.</summary>

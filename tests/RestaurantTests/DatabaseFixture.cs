@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using MySqlConnector;
 using RestaurantHome.Tools;
 using Xunit;
@@ -33,4 +37,31 @@ namespace RestaurantTests
 
     [CollectionDefinition("Database")]
     public class DatabaseCollection : ICollectionFixture<DatabaseFixture> { }
+
+    /// <summary>
+    /// Answers the message boxes that the code shows while a test runs: keeps their texts and
+    /// closes each with the given result.
+    /// </summary>
+    public static class Dialogs
+    {
+        public static readonly List<string> Shown = new List<string>();
+        private static Timer _timer;
+
+        public static void Answer(DialogResult result)
+        {
+            Shown.Clear();
+            _timer?.Dispose();
+            _timer = new Timer { Interval = 50 };
+            _timer.Tick += (s, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box));
+                    box.DialogResult = result;
+                    box.Close();
+                }
+            };
+            _timer.Start();
+        }
+    }
 }

@@ -55,7 +55,7 @@ namespace RestaurantHome.Tools
         {
             using (var ctx = new Restaurant_POS_Entities())
             {
-                return ctx.Database.SqlQuery<int>(@"SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS
+                return ctx.Database.SqlQuery<long>(@"SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS
                         WHERE TABLE_SCHEMA = @schema AND TABLE_NAME = @table AND COLUMN_NAME = @column",
                     new MySqlParameter("@schema", MyConnection.Database),
                     new MySqlParameter("@table", table),
@@ -106,7 +106,7 @@ namespace RestaurantHome.Tools
                     }
                     ctx.SaveChanges();
                 }
-                if (showMessage) MyInformation.Msg.ShowInformationMessage(Properties.Resources.msg_Done);
+                if (showMessage) MyInformation.Msg.ShowInfoMessage(Properties.Resources.msg_Done);
             }
             catch (Exception ex)
             {
