@@ -446,7 +446,7 @@ namespace RestaurantHome.Reports
             this.tableLayoutPanel1.Controls.Add(this.lblToDate, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.dteFrom, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.dteTo, 1, 1);
-            this.tableLayoutPanel1.Controls.Add(this.flwTransactions, 2, 0);
+            this.tableLayoutPanel1.Controls.Add(this.flwTransactions, 3, 0);
             this.tableLayoutPanel1.Controls.Add(this.btnSearch, 6, 0);
             this.tableLayoutPanel1.Controls.Add(this.lblTotal, 7, 0);
             this.tableLayoutPanel1.Controls.Add(this.txtTotal, 7, 1);
