@@ -115,6 +115,16 @@ namespace RestaurantHome.Tools
         }
         #endregion
 
+        #region Export
+        /// <summary>
+        /// Writes the grid's shown rows to a file a spreadsheet opens, and opens it.
+        /// </summary>
+        public static void ExportGridToExcel(GridGroupingControl grid)
+        {
+            CodeTecFunctions.OpenInExcel((DataGridView)grid.Controls[0]);
+        }
+        #endregion
+
         #region Formats
         /// <summary>
         /// An amount with commas and the local currency's name.
