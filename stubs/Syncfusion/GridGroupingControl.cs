@@ -131,10 +131,24 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
         internal object ValueOf(object item, string name)
         {
             var field = UnboundFields[name];
-            if (field == null) return TypeDescriptor.GetProperties(item)[name]?.GetValue(item);
+            if (field == null) return Property(item, name);
             var e = new FieldValueEventArgs(field, new Record(item));
             QueryValue?.Invoke(this, e);
             return e.Value;
+        }
+
+        /// <summary>A property's value; a name the object lacks may name a property of a related
+        /// object after an underscore, e.g. "currency_Name" for currency.Name.</summary>
+        private static object Property(object item, string name)
+        {
+            var properties = TypeDescriptor.GetProperties(item);
+            if (properties[name] != null) return properties[name].GetValue(item);
+            for (var i = name.IndexOf('_'); i > 0; i = name.IndexOf('_', i + 1))
+            {
+                var related = properties[name.Substring(0, i)]?.GetValue(item);
+                if (related != null) return Property(related, name.Substring(i + 1));
+            }
+            return null;
         }
     }
 

@@ -105,8 +105,8 @@ namespace RestaurantHome.Reports {
                 ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcNoCosts.TableDescriptor.Columns["Unit_Price"].Appearance.AnyRecordFieldCell)).Format = "N1";
                 ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcNoCosts.TableDescriptor.Columns["Sub_Total"].Appearance.AnyRecordFieldCell)).Format = "N1";
                 ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcNoCosts.TableDescriptor.Columns["Total"].Appearance.AnyRecordFieldCell)).Format = "N1";
-                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcFalseItems.TableDescriptor.Columns["Cost"].Appearance.AnyRecordFieldCell)).Format = "N1";
-                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcFalseItems.TableDescriptor.Columns["Price"].Appearance.AnyRecordFieldCell)).Format = "N1";
+                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcFalseItems.TableDescriptor.Columns["Cost_Price"].Appearance.AnyRecordFieldCell)).Format = "N1";
+                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcFalseItems.TableDescriptor.Columns["Sale_Price"].Appearance.AnyRecordFieldCell)).Format = "N1";
                 ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcMinQty.TableDescriptor.Columns["Cost_Price"].Appearance.AnyRecordFieldCell)).Format = "N1";
                 ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcMinQty.TableDescriptor.Columns["Sale_Price"].Appearance.AnyRecordFieldCell)).Format = "N1";
                 ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcMinQty.TableDescriptor.Columns["Sale_Price2"].Appearance.AnyRecordFieldCell)).Format = "N1";
@@ -410,8 +410,8 @@ namespace RestaurantHome.Reports {
                         new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor("Weight"),
                         new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor("Unit"),
                         new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor("Pack"),
-                        new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor("Cost"),
-                        new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor("Price")});
+                        new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor("Cost_Price"),
+                        new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor("Sale_Price")});
             this.ggcFalseItems.Text = "gridGroupingControl1";
             this.ggcFalseItems.UseRightToLeftCompatibleTextBox = true;
             this.ggcFalseItems.VersionInfo = "17.4450.0.46";
