@@ -1,0 +1,116 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RestaurantHome.Data;
+using RestaurantHome.Lists;
+using RestaurantHome.Manage;
+using RestaurantHome.Tools;
+using Xunit;
+using static RestaurantHome.Tools.MyTransactions;
+
+namespace RestaurantTests
+{
+    [Collection("Database")]
+    public class InvoicesVouchersTests
+    {
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Instance;
+        static T Get<T>(Form f, string name) => (T)f.GetType().GetField(name, Any).GetValue(f);
+        static void Call(Form f, string name, params object[] args) => f.GetType().GetMethod(name, Any).Invoke(f, args);
+
+        /// <summary>Runs act, letting onDialog answer each modal window it opens (closed by default); returns how many opened.</summary>
+        static int Run(Action act, Action<Form> onDialog = null)
+        {
+            var count = 0;
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                { count++; if (onDialog != null) onDialog(f); else f.Close(); }
+            };
+            t.Start();
+            try { act(); } finally { t.Stop(); }
+            return count;
+        }
+
+        static int NewItem(string barcode, string pack)
+        {
+            DatabaseFixture.Scalar($"INSERT INTO stock (Barcode, Description, Category_ID, Supplier_ID, Pack, Cost_Price, Sale_Price, Type) VALUES ('{barcode}', '{barcode}', 1, 5, '{pack}', 3000, 4500, 'BY_PIECE')");
+            return Convert.ToInt32(DatabaseFixture.Scalar($"SELECT Item_ID FROM stock WHERE Barcode = '{barcode}'"));
+        }
+
+        static double Stock(int id) => Convert.ToDouble(DatabaseFixture.Scalar("SELECT Quantity FROM stock WHERE Item_ID = " + id));
+        static int LastId(string table) => Convert.ToInt32(DatabaseFixture.Scalar($"SELECT MAX(ID) FROM {table}"));
+
+        /// <summary>Opens the invoice form, adds the item if given, sets row 0's quantity (and price) and saves.</summary>
+        static void SaveInvoice(int state, int tranx, int account, int invoiceId, int itemId, double qty, double? price = null, int currency = 0)
+        {
+            var f = new FrmManageInvoice(state, tranx, account, invoiceId);
+            f.Show();
+            Application.DoEvents();
+            Get<ComboBox>(f, "cbxCurrency").SelectedIndex = currency;
+            if (itemId > 0)
+                Call(f, "FChooseStock", null, new MyEvents.ChooseItemEventArgs { ItemChosen = new Restaurant_POS_Entities().stocks.First(s => s.Item_ID == itemId), Success = true });
+            var row = Get<DataGridView>(f, "dataGridView1").Rows[0];
+            row.Cells["colQuantity"].Value = qty;
+            if (price != null) row.Cells["colUnit_Price"].Value = price;
+            Run(() => Get<Button>(f, "btnSave").PerformClick());
+            f.Close();
+        }
+
+        static FrmManageVoucher OpenVoucher(int tranx, int account, string amount, string rate)
+        {
+            var f = new FrmManageVoucher(3, tranx, account);
+            f.Show();
+            Application.DoEvents();
+            Get<TextBox>(f, "txtAmount").Text = amount;
+            Get<TextBox>(f, "txtRate1").Text = rate;
+            return f;
+        }
+
+        [Fact]
+        public void PurchaseInDollarsRaisesStockByPacksAndSupplierBalance()
+        {
+            var item = NewItem("T-PURCHASE", "6");
+            var balance = MyAccountsManager.GetAccountBalance(5);
+            SaveInvoice(3, Invoice.Purchase, 5, -100, item, 10, 2, currency: 1);
+            Assert.Equal(60, Stock(item));
+            Assert.Equal(balance - 10 * 2 * 1500, MyAccountsManager.GetAccountBalance(5), 3);
+        }
+
+        [Fact]
+        public void EditedSaleMovesStockByTheDifferenceAndWritesHistory()
+        {
+            var item = NewItem("T-SALE", "1");
+            SaveInvoice(3, Invoice.Sales, 2, -100, item, 5, 10);
+            Assert.Equal(-5, Stock(item));
+            var history = Convert.ToInt32(DatabaseFixture.Scalar("SELECT COUNT(*) FROM history WHERE Type = 'Edit Invoice Item'"));
+            SaveInvoice(5, Invoice.Sales, 2, LastId("invoices"), 0, 3);
+            Assert.Equal(-3, Stock(item));
+            Assert.Equal(history + 1, Convert.ToInt32(DatabaseFixture.Scalar("SELECT COUNT(*) FROM history WHERE Type = 'Edit Invoice Item'")));
+        }
+
+        [Fact]
+        public void VoucherWithRateZeroIsRefused()
+        {
+            var vouchers = DatabaseFixture.Scalar("SELECT COUNT(*) FROM vouchers");
+            var f = OpenVoucher(Voucher.Receipt, 2, "100", "0");
+            Assert.Equal(1, Run(() => Get<Button>(f, "btnSave").PerformClick()));
+            Assert.Equal(vouchers, DatabaseFixture.Scalar("SELECT COUNT(*) FROM vouchers"));
+            f.Close();
+        }
+
+        [Fact]
+        public void ReceiptReferringToAnInvoiceLowersTheCustomerBalance()
+        {
+            SaveInvoice(3, Invoice.Sales, 2, -100, NewItem("T-RECEIPT", "1"), 1, 100);
+            var saleRef = Convert.ToInt32(DatabaseFixture.Scalar("SELECT Ref FROM invoices WHERE ID = " + LastId("invoices")));
+            var balance = MyAccountsManager.GetAccountBalance(2);
+            var f = OpenVoucher(Voucher.Receipt, 2, "50", "1");
+            Run(() => Get<Button>(f, "btnAddInvoiceRef").PerformClick(), d => Call(d, "btnChoose_Click", null, EventArgs.Empty));
+            Run(() => Get<Button>(f, "btnSave").PerformClick());
+            Assert.Equal(balance - 50, MyAccountsManager.GetAccountBalance(2), 3);
+            Assert.Equal(saleRef, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Ref FROM vouchers WHERE ID = " + LastId("vouchers"))));
+        }
+    }
+}
