@@ -8,7 +8,6 @@ using System.Data.Entity.Core.Common;
 using System.Data.Entity.Core.Common.CommandTrees;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Infrastructure;
-using System.Data.Entity.Infrastructure.DependencyResolution;
 using System.IO;
 using System.Xml;
 using MySqlConnector;
@@ -23,35 +22,23 @@ namespace EntityFramework.MySql
         public MySqlDbConfiguration()
         {
             SetProviderServices(InvariantName, MySqlProviderServices.Instance);
+            // Also maps MySqlConnectorFactory (so a MySqlConnection) back to the invariant name.
             SetProviderFactory(InvariantName, MySqlConnectorFactory.Instance);
-            SetProviderFactoryResolver(new FactoryResolver());
-            AddDependencyResolver(new SingletonDependencyResolver<IProviderInvariantName>(new ProviderName(), MySqlConnectorFactory.Instance));
             SetDefaultConnectionFactory(new MySqlConnectionFactory());
-        }
-
-        private sealed class FactoryResolver : IDbProviderFactoryResolver
-        {
-            public DbProviderFactory ResolveProviderFactory(DbConnection connection) =>
-                connection is MySqlConnection ? MySqlConnectorFactory.Instance : DbProviderFactories.GetFactory(connection);
-        }
-
-        private sealed class ProviderName : IProviderInvariantName
-        {
-            public string Name => InvariantName;
         }
     }
 
-    /// <summary>Makes a MySqlConnection from a connection string (or a database name).</summary>
+    /// <summary>Makes a MySqlConnection from a connection string.</summary>
     public class MySqlConnectionFactory : IDbConnectionFactory
     {
-        public DbConnection CreateConnection(string nameOrConnectionString) =>
-            new MySqlConnection(nameOrConnectionString.Contains("=") ? nameOrConnectionString : "Database=" + nameOrConnectionString);
+        public DbConnection CreateConnection(string nameOrConnectionString) => new MySqlConnection(nameOrConnectionString);
     }
 
     /// <summary>EF6 provider services: SQL from command trees, run as MySqlCommands.</summary>
     public sealed class MySqlProviderServices : DbProviderServices
     {
         public static readonly MySqlProviderServices Instance = new MySqlProviderServices();
+        private static MySqlProviderManifest _manifest;
 
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
         {
@@ -63,7 +50,7 @@ namespace EntityFramework.MySql
 
         protected override string GetDbProviderManifestToken(DbConnection connection) => "MariaDB";
 
-        protected override DbProviderManifest GetDbProviderManifest(string manifestToken) => new MySqlProviderManifest();
+        protected override DbProviderManifest GetDbProviderManifest(string manifestToken) => _manifest ?? (_manifest = new MySqlProviderManifest());
     }
 
     /// <summary>MariaDB store types and their EDM types, both ways.</summary>

@@ -32,7 +32,7 @@ namespace EntityFramework.MySql
             public List<string> Where = new List<string>(), GroupBy, OrderBy;
             public bool Distinct;
             public Val Out;
-            public bool Plain => Where.Count == 0 && Shaped == false;
+            public bool Plain => Where.Count == 0 && !Shaped;
             public bool Shaped => GroupBy != null || OrderBy != null || Limit != null || Offset != null || Distinct;
         }
 
@@ -422,7 +422,7 @@ namespace EntityFramework.MySql
         private static PrimitiveTypeKind Kind(TypeUsage t) => ((PrimitiveType)t.EdmType).PrimitiveTypeKind;
 
         private static bool IsInteger(TypeUsage t) =>
-            t.EdmType is PrimitiveType && Kind(t) >= PrimitiveTypeKind.SByte && Kind(t) <= PrimitiveTypeKind.Int64 || t.EdmType is PrimitiveType && Kind(t) == PrimitiveTypeKind.Byte;
+            t.EdmType is PrimitiveType p && (p.PrimitiveTypeKind == PrimitiveTypeKind.Byte || p.PrimitiveTypeKind >= PrimitiveTypeKind.SByte && p.PrimitiveTypeKind <= PrimitiveTypeKind.Int64);
 
         private static string Cast(string x, TypeUsage t)
         {
