@@ -18,21 +18,6 @@ namespace RestaurantTests
         static T Get<T>(Form f, string name) => (T)f.GetType().GetField(name, Any).GetValue(f);
         static void Call(Form f, string name, params object[] args) => f.GetType().GetMethod(name, Any).Invoke(f, args);
 
-        /// <summary>Runs act, letting onDialog answer each modal window it opens (closed by default); returns how many opened.</summary>
-        static int Run(Action act, Action<Form> onDialog = null)
-        {
-            var count = 0;
-            var t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                { count++; if (onDialog != null) onDialog(f); else f.Close(); }
-            };
-            t.Start();
-            try { act(); } finally { t.Stop(); }
-            return count;
-        }
-
         static int NewItem(string barcode, string pack)
         {
             DatabaseFixture.Scalar($"INSERT INTO stock (Barcode, Description, Category_ID, Supplier_ID, Pack, Cost_Price, Sale_Price, Type) VALUES ('{barcode}', '{barcode}', 1, 5, '{pack}', 3000, 4500, 'BY_PIECE')");
@@ -45,6 +30,7 @@ namespace RestaurantTests
         /// <summary>Opens the invoice form, adds the item if given, sets row 0's quantity (and price) and saves.</summary>
         static void SaveInvoice(int state, int tranx, int account, int invoiceId, int itemId, double qty, double? price = null, int currency = 0)
         {
+            Dialogs.Answer(DialogResult.No);
             var f = new FrmManageInvoice(state, tranx, account, invoiceId);
             f.Show();
             Application.DoEvents();
@@ -54,12 +40,13 @@ namespace RestaurantTests
             var row = Get<DataGridView>(f, "dataGridView1").Rows[0];
             row.Cells["colQuantity"].Value = qty;
             if (price != null) row.Cells["colUnit_Price"].Value = price;
-            Run(() => Get<Button>(f, "btnSave").PerformClick());
+            Get<Button>(f, "btnSave").PerformClick();
             f.Close();
         }
 
         static FrmManageVoucher OpenVoucher(int tranx, int account, string amount, string rate)
         {
+            Dialogs.Answer(DialogResult.No);
             var f = new FrmManageVoucher(3, tranx, account);
             f.Show();
             Application.DoEvents();
@@ -95,7 +82,8 @@ namespace RestaurantTests
         {
             var vouchers = DatabaseFixture.Scalar("SELECT COUNT(*) FROM vouchers");
             var f = OpenVoucher(Voucher.Receipt, 2, "100", "0");
-            Assert.Equal(1, Run(() => Get<Button>(f, "btnSave").PerformClick()));
+            Get<Button>(f, "btnSave").PerformClick();
+            Assert.Contains("Rates should not be zero!", Dialogs.Shown);
             Assert.Equal(vouchers, DatabaseFixture.Scalar("SELECT COUNT(*) FROM vouchers"));
             f.Close();
         }
@@ -107,8 +95,12 @@ namespace RestaurantTests
             var saleRef = Convert.ToInt32(DatabaseFixture.Scalar("SELECT Ref FROM invoices WHERE ID = " + LastId("invoices")));
             var balance = MyAccountsManager.GetAccountBalance(2);
             var f = OpenVoucher(Voucher.Receipt, 2, "50", "1");
-            Run(() => Get<Button>(f, "btnAddInvoiceRef").PerformClick(), d => Call(d, "btnChoose_Click", null, EventArgs.Empty));
-            Run(() => Get<Button>(f, "btnSave").PerformClick());
+            var chooser = new FrmChooseInvoice(2);
+            chooser.ChooseAccount += (s, e) => Call(f, "F_ChooseAccount", s, e);
+            chooser.Show();
+            Application.DoEvents();
+            Call(chooser, "btnChoose_Click", null, EventArgs.Empty);
+            Get<Button>(f, "btnSave").PerformClick();
             Assert.Equal(balance - 50, MyAccountsManager.GetAccountBalance(2), 3);
             Assert.Equal(saleRef, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Ref FROM vouchers WHERE ID = " + LastId("vouchers"))));
         }

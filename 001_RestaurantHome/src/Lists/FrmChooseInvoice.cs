@@ -42,7 +42,7 @@ namespace RestaurantHome.Lists
             {
                 var ctx = new Restaurant_POS_Entities();
                 dgvInvoices.DataSource = ctx.view_invoices.Where(i => i.AID == _accountId).OrderByDescending(i => i.Date).ThenByDescending(i => i.ID).ToList()
-                    .Select(i => new { i.Ref, i.Date, i.TypeEn, i.Currency, i.Total, i.Notes }).ToList();
+                    .Select(i => new { i.Ref, i.Date, Type = i.TypeEn, i.Currency, i.Total, i.Notes }).ToList();
             }
             catch (Exception ex) { MyInformation.Msg.ShowErrorMessageWithLog(ex); }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using RestaurantHome.Data;
@@ -15,6 +16,7 @@ namespace RestaurantHome.Lists
         public event EventHandler<MyEvents.ChooseItemEventArgs> ChooseStock;
 
         private readonly Restaurant_POS_Entities _ctx = new Restaurant_POS_Entities();
+        private List<view_stock> _items = new List<view_stock>();
 
         public FrmChooseItem()
         {
@@ -28,13 +30,13 @@ namespace RestaurantHome.Lists
             try
             {
                 var text = txtSearch.Text.Trim().ToLower();
-                dgvItems.DataSource = _ctx.view_stock.Where(s => s.Show_In_Invoice == 1).ToList()
+                _items = _ctx.view_stock.Where(s => s.Show_In_Invoice == 1).ToList()
                     .Where(s => text.Length == 0 || (s.Barcode ?? "").ToLower().StartsWith(text) || (s.Description ?? "").ToLower().Contains(text))
-                    .Select(s => new { s.Item_ID, s.Barcode, s.Description, s.Category, s.Quantity, s.Pack, s.Cost_Price, s.Sale_Price, s.Sale_Price2, s.Sale_Price3 })
                     .ToList();
-                dgvItems.Columns["Item_ID"].Visible = false;
-                dgvItems.Columns["Sale_Price2"].Visible = Properties.Settings.Default.ShowPrice2_3InChooseItem;
-                dgvItems.Columns["Sale_Price3"].Visible = Properties.Settings.Default.ShowPrice2_3InChooseItem;
+                // Prices 2 and 3 are listed only when the setting asks for them.
+                dgvItems.DataSource = Properties.Settings.Default.ShowPrice2_3InChooseItem
+                    ? (object)_items.Select(s => new { s.Barcode, s.Description, s.Category, s.Quantity, s.Pack, Cost = s.Cost_Price, Price = s.Sale_Price, Price2 = s.Sale_Price2, Price3 = s.Sale_Price3 }).ToList()
+                    : _items.Select(s => new { s.Barcode, s.Description, s.Category, s.Quantity, s.Pack, Cost = s.Cost_Price, Price = s.Sale_Price }).ToList();
             }
             catch (Exception ex) { MyInformation.Msg.ShowErrorMessageWithLog(ex); }
         }
@@ -44,7 +46,7 @@ namespace RestaurantHome.Lists
             try
             {
                 if (dgvItems.CurrentRow == null) return;
-                var id = (int)dgvItems.CurrentRow.Cells["Item_ID"].Value;
+                var id = _items[dgvItems.CurrentRow.Index].Item_ID;
                 var item = _ctx.stocks.First(s => s.Item_ID == id);
                 ChooseStock?.Invoke(this, new MyEvents.ChooseItemEventArgs { ItemChosen = item, Success = true });
                 Close();
