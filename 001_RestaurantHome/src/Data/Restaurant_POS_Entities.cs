@@ -33,7 +33,7 @@ namespace RestaurantHome.Data
         /// </summary>
         internal static string ConnectionString()
         {
-            return new MySqlConnectionStringBuilder(MyConnection.Connection()) { AllowZeroDateTime = false, UseXaTransactions = false }.ConnectionString;
+            return new MySqlConnectionStringBuilder(MyConnection.Connection()) { AllowZeroDateTime = false }.ConnectionString;
         }
 
         public virtual DbSet<account> accounts { get; set; }
