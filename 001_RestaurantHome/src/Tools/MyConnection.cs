@@ -25,7 +25,8 @@ namespace RestaurantHome.Tools
                 Password = Password,
                 PersistSecurityInfo = false,
                 AllowZeroDateTime = true,
-                ConvertZeroDateTime = true
+                ConvertZeroDateTime = true,
+                UseXaTransactions = false
             };
             if (withDb) builder.Database = Database;
 
