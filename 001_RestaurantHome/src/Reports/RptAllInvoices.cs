@@ -74,6 +74,8 @@ namespace RestaurantHome.Reports
         public void __Create_receipt(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             Graphics graphic = e.Graphics;
+            // Mono places printed text in points whatever the page unit: boxes and lines in points too.
+            graphic.PageUnit = GraphicsUnit.Point;
             Font font = new Font("Courier New", 8, FontStyle.Bold);
             int fontHeight = (int)font.GetHeight();
 
@@ -135,7 +137,7 @@ namespace RestaurantHome.Reports
                     Description = c.Max(x => x.Description),
                     DebitQty = c.Sum(x => x.DebitQty),
                     CreditQty = c.Sum(x => x.CreditQty),
-                    Total = c.Sum(x => x.Total * ((x.CreditQty + x.DebitQty) / (x.CreditQty - x.DebitQty)))
+                    Total = c.Sum(x => x.Total * x.Currency_Rate * ((x.CreditQty + x.DebitQty) / (x.CreditQty - x.DebitQty)))
                 }).OrderBy(s => s.User)
                 .ThenBy(s => s.Transaction_Type)
                 .ThenBy(s => s.Description)
@@ -184,7 +186,7 @@ namespace RestaurantHome.Reports
                 dblTotal += i.Total;
             }
 
-            // Sum of the signed line totals, with no currency rate applied.
+            // Sum of the signed line totals, each converted by its rate as in the grid.
             graphic.DrawLine(Pens.Black, new Point(x, y + lin), new Point(x + width, y + lin));
             rectBase = new Rectangle(x, y + lin, width, fontHeight + 10);
 
