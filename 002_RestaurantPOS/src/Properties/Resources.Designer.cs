@@ -187,5 +187,23 @@ namespace RestaurantPOS.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to This line is already sent..
+        /// </summary>
+        internal static string msg_LineAlreadySent {
+            get {
+                return ResourceManager.GetString("msg_LineAlreadySent", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Print the day's totals and close the day?.
+        /// </summary>
+        internal static string msg_CloseDay {
+            get {
+                return ResourceManager.GetString("msg_CloseDay", resourceCulture);
+            }
+        }
     }
 }
