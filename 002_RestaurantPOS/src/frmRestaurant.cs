@@ -74,7 +74,7 @@ namespace RestaurantPOS
         private void LoadCategories()
         {
             flwCategories.Controls.Clear();
-            foreach (var cat in _ctx.categories.Where(s => s.Show_In_Pos == 1).OrderBy(s => s.Name).ToList())
+            foreach (var cat in _ctx.categories.Where(s => s.Show_In_Pos == 1).OrderBy(s => s.ID).ToList())
             {
                 var btn = new Button
                 {
