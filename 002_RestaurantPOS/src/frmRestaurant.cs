@@ -445,13 +445,21 @@ namespace RestaurantPOS
         private static void Print(string printer, int copies, PrintPageEventHandler page)
         {
             if (string.IsNullOrEmpty(printer)) return;
-            for (var i = 0; i < copies; i++)
+            try
             {
-                var doc = new PrintDocument();
-                doc.PrinterSettings.PrinterName = printer;
-                doc.PrintPage += page;
-                if (doc.PrinterSettings.IsValid)
-                    doc.Print();
+                for (var i = 0; i < copies; i++)
+                {
+                    var doc = new PrintDocument();
+                    doc.PrinterSettings.PrinterName = printer;
+                    doc.PrintPage += page;
+                    if (doc.PrinterSettings.IsValid)
+                        doc.Print();
+                }
+            }
+            catch (Exception ex)
+            {
+                // A printer that fails leaves the saved order as it is.
+                MyInformation.Msg.ShowErrorMessageWithLog(ex, true);
             }
         }
 

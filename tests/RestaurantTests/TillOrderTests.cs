@@ -25,6 +25,7 @@ namespace RestaurantTests
         /// </summary>
         private static frmRestaurant Send(int table)
         {
+            RestaurantPOS.Properties.Settings.Default.Main_Printer = RestaurantPOS.Properties.Settings.Default.Kitchen_Printer = "";
             DatabaseFixture.Scalar($"INSERT INTO stock (Barcode, Description, Category_ID, Supplier_ID, Quantity, Sale_Price) VALUES ('T{table}', 'Item {table}', 1, 5, 10, 100)");
             var frm = new frmRestaurant(MyTypes.TableStatus.Closed) { ChosenTableNb = table };
             Call(frm, "frmRestaurant_Load", null, EventArgs.Empty);
