@@ -34,6 +34,7 @@ namespace RestaurantPOS
             // clbExtras
             // 
             resources.ApplyResources(this.clbExtras, "clbExtras");
+            this.clbExtras.BackColor = System.Drawing.Color.White;
             this.clbExtras.CheckOnClick = true;
             this.clbExtras.FormattingEnabled = true;
             this.clbExtras.Name = "clbExtras";

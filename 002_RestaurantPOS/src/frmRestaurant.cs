@@ -196,6 +196,7 @@ namespace RestaurantPOS
         {
             dgvOrder.Rows.Insert(index, -100, itemId, barcode, description, 1d, price, price, "", extras, printer, 1);
             if (extras == 1) dgvOrder.Rows[index].DefaultCellStyle.BackColor = Color.LightYellow;
+            dgvOrder.CurrentCell = dgvOrder.Rows[index].Cells[colDescription.Index];
             CalculateTotal();
         }
 
@@ -451,6 +452,10 @@ namespace RestaurantPOS
                 {
                     var doc = new PrintDocument();
                     doc.PrinterSettings.PrinterName = printer;
+                    // Mono's print graphics place text in points whatever the page unit, so the
+                    // lines and boxes are drawn in points too, or the text falls outside them.
+                    if (Type.GetType("Mono.Runtime") != null)
+                        doc.PrintPage += (s, e) => e.Graphics.PageUnit = GraphicsUnit.Point;
                     doc.PrintPage += page;
                     if (doc.PrinterSettings.IsValid)
                         doc.Print();
