@@ -208,9 +208,9 @@ namespace RestaurantHome.General
             this.tblSettings.Controls.Add(this.txtWebsite, 1, 6);
             this.tblSettings.Controls.Add(this.txtLocation, 1, 1);
             this.tblSettings.Controls.Add(this.txtPhone, 1, 2);
-            this.tblSettings.Controls.Add(this.txtFax, 1, 5);
+            this.tblSettings.Controls.Add(this.txtFax, 1, 4);
             this.tblSettings.Controls.Add(this.txtMobile, 1, 3);
-            this.tblSettings.Controls.Add(this.txtEmail, 1, 4);
+            this.tblSettings.Controls.Add(this.txtEmail, 1, 5);
             this.tblSettings.Controls.Add(this.lblName, 0, 0);
             this.tblSettings.Controls.Add(this.lblLocation, 0, 1);
             this.tblSettings.Name = "tblSettings";

@@ -553,5 +553,14 @@ namespace RestaurantHome.Properties {
                 return ResourceManager.GetString("msg_Done", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Wrong user name or PIN..
+        /// </summary>
+        public static string msg_WrongUsernameOrPin {
+            get {
+                return ResourceManager.GetString("msg_WrongUsernameOrPin", resourceCulture);
+            }
+        }
     }
 }

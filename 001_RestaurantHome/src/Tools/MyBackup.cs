@@ -1,5 +1,5 @@
 using CodeTecLib;
-using MySql.Data.MySqlClient;
+using MySqlConnector;
 using System;
 using System.IO;
 using System.Windows.Forms;

@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using RestaurantHome;
+using RestaurantHome.General;
+using RestaurantHome.Manage;
+using RestaurantHome.Tools;
+using Xunit;
+
+namespace RestaurantTests
+{
+    [Collection("Database")]
+    public class BackOfficeTests
+    {
+        private static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        private static void Call(object form, string handler) =>
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+
+        [Fact]
+        public void LogIn_FollowsPinActiveAndSavedPrivileges()
+        {
+            var users = new FrmManageUsers(MyTypes.State.Insert);
+            Call(users, "frmManageUsers_Load");
+            Field<TextBox>(users, "txtUsername").Text = "cashier";
+            Field<TextBox>(users, "txtPin").Text = "4321";
+            foreach (CheckBox chk in Field<FlowLayoutPanel>(users, "flwCustomers").Controls) chk.Checked = true;
+            Call(users, "btnSave_Click");
+
+            Assert.False(MyTools.LogIn("cashier", "1111"));
+            Assert.True(MyTools.LogIn("cashier", "4321"));
+            Assert.True(MyTools.HavePrivilege(MyPrivileges.Customer.Sales));
+            Assert.False(MyTools.HavePrivilege(MyPrivileges.Stock.View));
+            DatabaseFixture.Scalar("UPDATE user_login SET Active = 0 WHERE Username = 'cashier'");
+            Assert.False(MyTools.LogIn("cashier", "4321"));
+
+            var login = new FrmLogin();
+            Field<TextBox>(login, "txtUsername").Text = "admin";
+            Field<TextBox>(login, "txtPin").Text = "12345";
+            Call(login, "btnOk_Click");
+            Assert.Equal(DialogResult.OK, login.DialogResult);
+            Assert.True(MyTools.HavePrivilege(MyPrivileges.Stock.View));
+        }
+
+        [Fact]
+        public void Settings_SavesSizeNamesThatFrmSizeShows()
+        {
+            foreach (var name in new[] { "Half", "Quarter" })
+            {
+                var settings = new FrmSettings();
+                Call(settings, "FrmSettings_Load");
+                Field<TextBox>(settings, "txtName").Text = name + " Cafe";
+                Field<TextBox>(settings, "txtSmall").Text = name;
+                Call(settings, "BtnSave_Click");
+                Assert.Equal(name + " Cafe", DatabaseFixture.Scalar("SELECT Name FROM settings"));
+
+                var size = new FrmSize(new List<string> { "1" });
+                Call(size, "frmSize_Load");
+                Assert.Equal(name, Field<Button>(size, "btnSmall").Text);
+            }
+        }
+
+        [Fact]
+        public void Backup_RestoresDeletedRows()
+        {
+            var count = DatabaseFixture.Scalar("SELECT COUNT(*) FROM translations");
+            Directory.CreateDirectory(MyBackup.DefaultBackupDirectory);
+            MyBackup.BackupDb(false, false, true, "BackOfficeTests", false);
+            DatabaseFixture.Scalar("DELETE FROM translations");
+            Assert.True(MyBackup.RestoreDb(false, true, "BackOfficeTests", false));
+            Assert.Equal(count, DatabaseFixture.Scalar("SELECT COUNT(*) FROM translations"));
+        }
+
+        [Fact]
+        public void Repair_SetsGrossAndTotalFromLines()
+        {
+            var id = DatabaseFixture.Scalar(@"INSERT INTO invoices (Transaction_Type, Date, Account_ID, Discount, Vat, User, Closed_Day, Customer_Paid_Amount, Customer_Remaining_Amount)
+                VALUES (1, CURDATE(), 2, 10, 1, 'admin', 0, 0, 0);
+                INSERT INTO invoice_details (Invoice_ID, Transaction_Type, Item_ID, Total) VALUES (LAST_INSERT_ID(), 1, NULL, 15), (LAST_INSERT_ID(), 1, NULL, 5);
+                SELECT MAX(Invoice_ID) FROM invoice_details");
+            Assert.True(MyDbRepair.CheckInvoiceGross() && MyDbRepair.CheckInvoiceTotal());
+            Assert.Equal(20d, DatabaseFixture.Scalar("SELECT Gross FROM invoices WHERE ID = " + id));
+            Assert.Equal(17d, DatabaseFixture.Scalar("SELECT Total FROM invoices WHERE ID = " + id));
+        }
+    }
+}
