@@ -30,18 +30,22 @@ namespace RestaurantTests
             foreach (CheckBox chk in Field<FlowLayoutPanel>(users, "flwCustomers").Controls) chk.Checked = true;
             Call(users, "btnSave_Click");
 
-            Assert.False(MyTools.LogIn("cashier", "1111"));
-            Assert.True(MyTools.LogIn("cashier", "4321"));
-            Assert.True(MyTools.HavePrivilege(MyPrivileges.Customer.Sales));
-            Assert.False(MyTools.HavePrivilege(MyPrivileges.Stock.View));
-            DatabaseFixture.Scalar("UPDATE user_login SET Active = 0 WHERE Username = 'cashier'");
-            Assert.False(MyTools.LogIn("cashier", "4321"));
-
+            Dialogs.Answer(DialogResult.OK);
             var login = new FrmLogin();
-            Field<TextBox>(login, "txtUsername").Text = "admin";
-            Field<TextBox>(login, "txtPin").Text = "12345";
+            Field<TextBox>(login, "txtUsername").Text = "cashier";
+            Field<TextBox>(login, "txtPin").Text = "1111";
+            Call(login, "btnOk_Click");
+            Assert.Equal(new[] { RestaurantHome.Properties.Resources.msg_WrongUsernameOrPin }, Dialogs.Shown);
+            Assert.NotEqual(DialogResult.OK, login.DialogResult);
+            Field<TextBox>(login, "txtPin").Text = "4321";
             Call(login, "btnOk_Click");
             Assert.Equal(DialogResult.OK, login.DialogResult);
+            Assert.True(MyTools.HavePrivilege(MyPrivileges.Customer.Sales));
+            Assert.False(MyTools.HavePrivilege(MyPrivileges.Stock.View));
+
+            DatabaseFixture.Scalar("UPDATE user_login SET Active = 0 WHERE Username = 'cashier'");
+            Assert.False(MyTools.LogIn("cashier", "4321"));
+            Assert.True(MyTools.LogIn("admin", "12345"));
             Assert.True(MyTools.HavePrivilege(MyPrivileges.Stock.View));
         }
 

@@ -134,7 +134,7 @@ namespace RestaurantHome.General
         private void mnuRestore_Click(object sender, EventArgs e)
         {
             if (MyBackup.RestoreDb(true, false))
-                MyInformation.Msg.ShowInformationMessage(Resources.msg_Done);
+                MyInformation.Msg.ShowInfoMessage(Resources.msg_Done);
         }
 
         private void mnuExit_Click(object sender, EventArgs e)
@@ -147,7 +147,7 @@ namespace RestaurantHome.General
         private void mnuRepair_Click(object sender, EventArgs e)
         {
             if (MyDbRepair.CheckInvoiceGross() && MyDbRepair.CheckInvoiceTotal())
-                MyInformation.Msg.ShowInformationMessage(Resources.msg_Done);
+                MyInformation.Msg.ShowInfoMessage(Resources.msg_Done);
         }
         #endregion
 
