@@ -83,7 +83,8 @@ namespace RestaurantTests
         {
             var id = DatabaseFixture.Scalar(@"INSERT INTO invoices (Transaction_Type, Date, Account_ID, Discount, Vat, User, Closed_Day, Customer_Paid_Amount, Customer_Remaining_Amount)
                 VALUES (1, CURDATE(), 2, 10, 1, 'admin', 0, 0, 0);
-                INSERT INTO invoice_details (Invoice_ID, Transaction_Type, Item_ID, Total) VALUES (LAST_INSERT_ID(), 1, NULL, 15), (LAST_INSERT_ID(), 1, NULL, 5);
+                INSERT INTO invoice_details (Invoice_ID, Transaction_Type, Date, CreditQty, Account_ID, Item_ID, Total)
+                VALUES (LAST_INSERT_ID(), 1, CURDATE(), 1, 2, NULL, 15), (LAST_INSERT_ID(), 1, CURDATE(), 1, 2, NULL, 5);
                 SELECT MAX(Invoice_ID) FROM invoice_details");
             Assert.True(MyDbRepair.CheckInvoiceGross() && MyDbRepair.CheckInvoiceTotal());
             Assert.Equal(20d, DatabaseFixture.Scalar("SELECT Gross FROM invoices WHERE ID = " + id));
