@@ -553,5 +553,14 @@ namespace RestaurantHome.Properties {
                 return ResourceManager.GetString("msg_Done", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to This barcode is already used.
+        /// </summary>
+        public static string msg_BarcodeExists {
+            get {
+                return ResourceManager.GetString("msg_BarcodeExists", resourceCulture);
+            }
+        }
     }
 }

@@ -17,14 +17,78 @@ namespace RestaurantHome.Reports
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor gridColumnDescriptor1 = new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor();
+            Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor gridColumnDescriptor2 = new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor();
+            Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor gridColumnDescriptor3 = new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor();
+            Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor gridColumnDescriptor4 = new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor();
+            this.gridGroupingControl1 = new Syncfusion.Windows.Forms.Grid.Grouping.GridGroupingControl();
+            this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.lblQuantity = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.gridGroupingControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
             this.SuspendLayout();
+            // 
+            // gridGroupingControl1
+            // 
+            this.gridGroupingControl1.AlphaBlendSelectionColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(120)))), ((int)(((byte)(215)))));
+            this.gridGroupingControl1.BackColor = System.Drawing.SystemColors.Window;
+            this.gridGroupingControl1.DataSource = this.bindingSource1;
+            this.gridGroupingControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridGroupingControl1.Location = new System.Drawing.Point(0, 0);
+            this.gridGroupingControl1.Name = "gridGroupingControl1";
+            this.gridGroupingControl1.Size = new System.Drawing.Size(800, 420);
+            this.gridGroupingControl1.TabIndex = 0;
+            gridColumnDescriptor1.Appearance.AnyRecordFieldCell.Format = "dd.MM.yyyy";
+            gridColumnDescriptor1.MappingName = "Date";
+            gridColumnDescriptor2.Appearance.AnyRecordFieldCell.Format = "#,###.###";
+            gridColumnDescriptor2.MappingName = "DebitQty";
+            gridColumnDescriptor3.Appearance.AnyRecordFieldCell.Format = "#,###.###";
+            gridColumnDescriptor3.MappingName = "CreditQty";
+            gridColumnDescriptor4.Appearance.AnyRecordFieldCell.Format = "#,0.###";
+            gridColumnDescriptor4.MappingName = "Balance";
+            this.gridGroupingControl1.TableDescriptor.Columns.AddRange(new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor[] {
+            new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor("Tranx"),
+            gridColumnDescriptor1,
+            new Syncfusion.Windows.Forms.Grid.Grouping.GridColumnDescriptor("Ref"),
+            gridColumnDescriptor2,
+            gridColumnDescriptor3,
+            gridColumnDescriptor4});
+            // 
+            // bindingSource1
+            // 
+            this.bindingSource1.DataSource = typeof(RestaurantHome.Reports.FrmDetailsStock.MovementRow);
+            // 
+            // lblQuantity
+            // 
+            this.lblQuantity.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lblQuantity.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Bold);
+            this.lblQuantity.Location = new System.Drawing.Point(0, 420);
+            this.lblQuantity.Name = "lblQuantity";
+            this.lblQuantity.Padding = new System.Windows.Forms.Padding(8, 0, 8, 0);
+            this.lblQuantity.Size = new System.Drawing.Size(800, 30);
+            this.lblQuantity.TabIndex = 1;
+            this.lblQuantity.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // FrmDetailsStock
             // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 450);
+            this.Controls.Add(this.gridGroupingControl1);
+            this.Controls.Add(this.lblQuantity);
             this.Name = "FrmDetailsStock";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Stock Movements";
+            this.Load += new System.EventHandler(this.FrmDetailsStock_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.gridGroupingControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
+
+        private Syncfusion.Windows.Forms.Grid.Grouping.GridGroupingControl gridGroupingControl1;
+        private System.Windows.Forms.BindingSource bindingSource1;
+        private System.Windows.Forms.Label lblQuantity;
     }
 }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using CodeTecLib;
 using MySqlConnector;
 using RestaurantHome.Data;
+using Syncfusion.Grouping;
 using Syncfusion.Windows.Forms.Grid.Grouping;
 
 namespace RestaurantHome.Tools
@@ -79,6 +80,21 @@ namespace RestaurantHome.Tools
         }
 
         /// <summary>
+        /// How far one invoice line moves its item's quantity: purchases and returned sales add
+        /// packs, adjust in and opening stock add units, sales and returned purchases take packs
+        /// away, POS and adjust out take units away.
+        /// </summary>
+        public static double StockMovement(invoice_details det, double pack)
+        {
+            var type = det.Transaction_Type;
+            if (type == MyTransactions.Invoice.Purchase || type == MyTransactions.Invoice.ReturnSales) return det.DebitQty * pack;
+            if (type == MyTransactions.Invoice.AdjustIn || type == MyTransactions.Invoice.OpeningStock) return det.DebitQty;
+            if (type == MyTransactions.Invoice.Sales || type == MyTransactions.Invoice.ReturnPurchase) return -det.CreditQty * pack;
+            if (type == MyTransactions.Invoice.Pos || type == MyTransactions.Invoice.AdjustOut) return -det.CreditQty;
+            return 0;
+        }
+
+        /// <summary>
         /// Recomputes each item's quantity from its invoice lines, in the directions that
         /// FrmManageInvoice.UpdateStock moves the stock.
         /// </summary>
@@ -94,19 +110,38 @@ namespace RestaurantHome.Tools
                         var pack = CodeTecNumbers.GetDoubleNumber(item.Pack, 3);
                         double qty = 0;
                         foreach (var det in details.Where(d => d.Item_ID == item.Item_ID))
-                        {
-                            var type = det.Transaction_Type;
-                            if (type == MyTransactions.Invoice.Purchase) qty += det.DebitQty * pack;
-                            else if (type == MyTransactions.Invoice.ReturnSales) qty += det.DebitQty * pack;
-                            else if (type == MyTransactions.Invoice.AdjustIn || type == MyTransactions.Invoice.OpeningStock) qty += det.DebitQty;
-                            else if (type == MyTransactions.Invoice.Sales || type == MyTransactions.Invoice.ReturnPurchase) qty -= det.CreditQty * pack;
-                            else if (type == MyTransactions.Invoice.Pos || type == MyTransactions.Invoice.AdjustOut) qty -= det.CreditQty;
-                        }
+                            qty += StockMovement(det, pack);
                         item.Quantity = qty;
                     }
                     ctx.SaveChanges();
                 }
                 if (showMessage) MyInformation.Msg.ShowInformationMessage(Properties.Resources.msg_Done);
+            }
+            catch (Exception ex)
+            {
+                MyInformation.Msg.ShowErrorMessageWithLog(ex);
+            }
+        }
+        #endregion
+
+        #region Export
+        /// <summary>
+        /// Sends the grid's visible columns, under their headers, and its filtered records to a
+        /// spreadsheet file (CodeTecFunctions.OpenInExcel).
+        /// </summary>
+        public static void ExportGridToExcel(GridGroupingControl grid)
+        {
+            try
+            {
+                var names = grid.TableDescriptor.VisibleColumns.Select(v => v.Name)
+                    .Where(n => grid.TableDescriptor.Columns[n] != null).ToList();
+                using (var view = new DataGridView { Name = grid.Name, AllowUserToAddRows = false })
+                {
+                    foreach (var name in names) view.Columns.Add(name, grid.TableDescriptor.Columns[name].HeaderText);
+                    foreach (Record record in grid.Table.FilteredRecords)
+                        view.Rows.Add(names.Select(record.GetValue).ToArray());
+                    CodeTecFunctions.OpenInExcel(view);
+                }
             }
             catch (Exception ex)
             {

@@ -163,7 +163,7 @@ namespace RestaurantHome.Uc
         {
             // A user setting decides whether double-click opens transaction details or the edit
             // form.
-            if (Settings.Default.DblClickAccountDetails) MnuTransactions_Click(sender, e);
+            if (Properties.Settings.Default.DblClickAccountDetails) MnuTransactions_Click(sender, e);
             else
                 Edit();
         }
