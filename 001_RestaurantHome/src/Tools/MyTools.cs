@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using CodeTecLib;
 using MySqlConnector;
 using RestaurantHome.Data;
-using Syncfusion.Grouping;
 using Syncfusion.Windows.Forms.Grid.Grouping;
 
 namespace RestaurantHome.Tools
@@ -56,7 +55,7 @@ namespace RestaurantHome.Tools
         {
             using (var ctx = new Restaurant_POS_Entities())
             {
-                return ctx.Database.SqlQuery<int>(@"SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS
+                return ctx.Database.SqlQuery<long>(@"SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS
                         WHERE TABLE_SCHEMA = @schema AND TABLE_NAME = @table AND COLUMN_NAME = @column",
                     new MySqlParameter("@schema", MyConnection.Database),
                     new MySqlParameter("@table", table),
@@ -115,7 +114,7 @@ namespace RestaurantHome.Tools
                     }
                     ctx.SaveChanges();
                 }
-                if (showMessage) MyInformation.Msg.ShowInformationMessage(Properties.Resources.msg_Done);
+                if (showMessage) MyInformation.Msg.ShowInfoMessage(Properties.Resources.msg_Done);
             }
             catch (Exception ex)
             {
@@ -126,27 +125,11 @@ namespace RestaurantHome.Tools
 
         #region Export
         /// <summary>
-        /// Sends the grid's visible columns, under their headers, and its filtered records to a
-        /// spreadsheet file (CodeTecFunctions.OpenInExcel).
+        /// Writes the grid's shown rows to a file a spreadsheet opens, and opens it.
         /// </summary>
         public static void ExportGridToExcel(GridGroupingControl grid)
         {
-            try
-            {
-                var names = grid.TableDescriptor.VisibleColumns.Select(v => v.Name)
-                    .Where(n => grid.TableDescriptor.Columns[n] != null).ToList();
-                using (var view = new DataGridView { Name = grid.Name, AllowUserToAddRows = false })
-                {
-                    foreach (var name in names) view.Columns.Add(name, grid.TableDescriptor.Columns[name].HeaderText);
-                    foreach (Record record in grid.Table.FilteredRecords)
-                        view.Rows.Add(names.Select(record.GetValue).ToArray());
-                    CodeTecFunctions.OpenInExcel(view);
-                }
-            }
-            catch (Exception ex)
-            {
-                MyInformation.Msg.ShowErrorMessageWithLog(ex);
-            }
+            CodeTecFunctions.OpenInExcel((DataGridView)grid.Controls[0]);
         }
         #endregion
 
