@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using RestaurantHome.Manage;
+using RestaurantHome.Properties;
 using RestaurantHome.Tools;
 using RestaurantHome.Uc;
 using Xunit;
@@ -15,19 +16,8 @@ namespace RestaurantTests
         private static object Field(object o, string name) =>
             o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
-        /// <summary>Runs the action while closing every dialog (message boxes) it opens.</summary>
-        private static void Closing(Action action)
-        {
-            using (var timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
-                timer.Start();
-                action();
-            }
-        }
-
-        private static void Call(object o, string handler) => Closing(() =>
-            o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty }));
+        private static void Call(object o, string handler) =>
+            o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
 
         private static long Count(string sql) => Convert.ToInt64(DatabaseFixture.Scalar(sql));
 
@@ -48,17 +38,20 @@ namespace RestaurantTests
         [Fact]
         public void SeededDefaultCustomerIsNotDeleted()
         {
+            Dialogs.Answer(DialogResult.Yes);
             var uc = new UcAccounts(MyTypes.AccountType.Customers);
             Call(uc, "UcAccounts_Load");
             var source = (BindingSource)Field(uc, "accountBindingSource");
-            source.Position = source.List.Cast<RestaurantHome.Data.account>().ToList().FindIndex(a => a.ID == 2);
+            source.Position = source.List.Cast<RestaurantHome.Data.account>().ToList().FindIndex(a => a.ID == MyStaticRecords.Account.DefaultCustomer);
             Call(uc, "BtnDelete_Click");
+            Assert.Equal(new[] { Resources.msg_CannotDeleteUsedRecord }, Dialogs.Shown);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM accounts WHERE ID = 2"));
         }
 
         [Fact]
         public void ItemWithUsedBarcodeIsRefused()
         {
+            Dialogs.Answer(DialogResult.OK);
             foreach (var description in new[] { "Tea", "Coffee" })
             {
                 var frm = new FrmManageItem(3, -1);
@@ -67,6 +60,7 @@ namespace RestaurantTests
                 ((TextBox)Field(frm, "txtDescription")).Text = description;
                 Call(frm, "btnSave_Click");
             }
+            Assert.Equal(new[] { Resources.msg_BarcodeExists }, Dialogs.Shown);
             Assert.Equal("Tea", DatabaseFixture.Scalar("SELECT GROUP_CONCAT(Description) FROM stock WHERE Barcode = 'B-1'"));
         }
 
@@ -87,11 +81,11 @@ namespace RestaurantTests
         [Fact]
         public void TrialRefusesAtTheLimit()
         {
+            Dialogs.Answer(DialogResult.OK);
             var count = (int)Count("SELECT (SELECT COUNT(*) FROM invoices) + (SELECT COUNT(*) FROM vouchers)");
             Assert.True(MyTools.AllowAddTranx(count + 1));
-            var allowed = true;
-            Closing(() => allowed = MyTools.AllowAddTranx(count));
-            Assert.False(allowed);
+            Assert.False(MyTools.AllowAddTranx(count));
+            Assert.Single(Dialogs.Shown);
         }
     }
 }
