@@ -560,6 +560,11 @@ namespace RestaurantHome.Properties {
         public static string msg_WrongUsernameOrPin {
             get {
                 return ResourceManager.GetString("msg_WrongUsernameOrPin", resourceCulture);
+        ///   Looks up a localized string similar to This barcode is already used.
+        /// </summary>
+        public static string msg_BarcodeExists {
+            get {
+                return ResourceManager.GetString("msg_BarcodeExists", resourceCulture);
             }
         }
     }

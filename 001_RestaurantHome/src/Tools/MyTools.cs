@@ -79,6 +79,21 @@ namespace RestaurantHome.Tools
         }
 
         /// <summary>
+        /// How far one invoice line moves its item's quantity: purchases and returned sales add
+        /// packs, adjust in and opening stock add units, sales and returned purchases take packs
+        /// away, POS and adjust out take units away.
+        /// </summary>
+        public static double StockMovement(invoice_details det, double pack)
+        {
+            var type = det.Transaction_Type;
+            if (type == MyTransactions.Invoice.Purchase || type == MyTransactions.Invoice.ReturnSales) return det.DebitQty * pack;
+            if (type == MyTransactions.Invoice.AdjustIn || type == MyTransactions.Invoice.OpeningStock) return det.DebitQty;
+            if (type == MyTransactions.Invoice.Sales || type == MyTransactions.Invoice.ReturnPurchase) return -det.CreditQty * pack;
+            if (type == MyTransactions.Invoice.Pos || type == MyTransactions.Invoice.AdjustOut) return -det.CreditQty;
+            return 0;
+        }
+
+        /// <summary>
         /// Recomputes each item's quantity from its invoice lines, in the directions that
         /// FrmManageInvoice.UpdateStock moves the stock.
         /// </summary>
@@ -94,14 +109,7 @@ namespace RestaurantHome.Tools
                         var pack = CodeTecNumbers.GetDoubleNumber(item.Pack, 3);
                         double qty = 0;
                         foreach (var det in details.Where(d => d.Item_ID == item.Item_ID))
-                        {
-                            var type = det.Transaction_Type;
-                            if (type == MyTransactions.Invoice.Purchase) qty += det.DebitQty * pack;
-                            else if (type == MyTransactions.Invoice.ReturnSales) qty += det.DebitQty * pack;
-                            else if (type == MyTransactions.Invoice.AdjustIn || type == MyTransactions.Invoice.OpeningStock) qty += det.DebitQty;
-                            else if (type == MyTransactions.Invoice.Sales || type == MyTransactions.Invoice.ReturnPurchase) qty -= det.CreditQty * pack;
-                            else if (type == MyTransactions.Invoice.Pos || type == MyTransactions.Invoice.AdjustOut) qty -= det.CreditQty;
-                        }
+                            qty += StockMovement(det, pack);
                         item.Quantity = qty;
                     }
                     ctx.SaveChanges();
