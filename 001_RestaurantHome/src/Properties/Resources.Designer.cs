@@ -560,6 +560,10 @@ namespace RestaurantHome.Properties {
         public static string msg_WrongUsernameOrPin {
             get {
                 return ResourceManager.GetString("msg_WrongUsernameOrPin", resourceCulture);
+            }
+        }
+
+        /// <summary>
         ///   Looks up a localized string similar to This barcode is already used.
         /// </summary>
         public static string msg_BarcodeExists {
