@@ -10,5 +10,11 @@ namespace RestaurantHome.General
         {
             InitializeComponent();
         }
+
+        private void FrmAbout_Load(object sender, EventArgs e)
+        {
+            lblName.Text = Application.ProductName;
+            lblVersion.Text = @"Version " + Application.ProductVersion;
+        }
     }
 }
