@@ -1,0 +1,95 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RestaurantHome.Data;
+using RestaurantPOS;
+using Xunit;
+
+namespace RestaurantTests
+{
+    [Collection("Database")]
+    public class TillTablesTests
+    {
+        private static void Run(Form form, string handler) =>
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+
+        private static T Get<T>(Form form, string field) =>
+            (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        /// <summary>An unpaid till invoice with 2 of a new item (10 in stock), open on the table.</summary>
+        private static int OpenOrder(int table) => Convert.ToInt32(DatabaseFixture.Scalar($@"
+            INSERT INTO stock (Barcode, Description, Quantity) VALUES ('T{table}', 'Tea', 10);
+            SET @item = LAST_INSERT_ID();
+            INSERT INTO invoices (Ref, Transaction_Type, Date, Account_ID, Total, User, Closed_Day, Customer_Paid_Amount, Customer_Remaining_Amount)
+                VALUES ({table}, 8, CURDATE(), 1, 5000, 'admin', 0, 0, 0);
+            SET @inv = LAST_INSERT_ID();
+            INSERT INTO invoice_details (Invoice_ID, Transaction_Type, Date, Item_ID, CreditQty, Account_ID) VALUES (@inv, 8, CURDATE(), @item, 2, 1);
+            INSERT INTO table_orders (Table_ID, Invoice_ID, Date, User) VALUES ({table}, @inv, CURDATE(), 'admin');
+            UPDATE tables SET Status = 0 WHERE ID = {table};
+            SELECT @inv;"));
+
+        [Fact]
+        public void MoveOrder_GoesToTheFreeTable()
+        {
+            var inv = OpenOrder(3);
+            using (var frm = new FrmMoveOrder())
+            {
+                Run(frm, "FrmMoveOrder_Load");
+                Get<ComboBox>(frm, "cmbFrom").SelectedItem = Get<ComboBox>(frm, "cmbFrom").Items.Cast<table>().First(t => t.ID == 3);
+                Get<ComboBox>(frm, "cmbTo").SelectedItem = Get<ComboBox>(frm, "cmbTo").Items.Cast<table>().First(t => t.ID == 4);
+                Run(frm, "btnMove_Click");
+            }
+            Assert.Equal(4, Convert.ToInt32(DatabaseFixture.Scalar($"SELECT Table_ID FROM table_orders WHERE Invoice_ID = {inv}")));
+            Assert.Equal("1,0", DatabaseFixture.Scalar("SELECT GROUP_CONCAT(Status ORDER BY ID) FROM tables WHERE ID IN (3, 4)"));
+        }
+
+        [Fact]
+        public void DeleteOrder_FreesTheTableAndReturnsTheStock()
+        {
+            var inv = OpenOrder(5);
+            // The day's code, then the table number; then the "Done" box.
+            var answers = new[] { (DateTime.Now.Year + DateTime.Now.Day).ToString(), "5" }.ToList();
+            Dialogs.Answer(DialogResult.OK);
+            using (var typer = new Timer { Interval = 50 })
+            using (var frm = new FrmViewTables())
+            {
+                typer.Tick += (s, e) =>
+                {
+                    var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.AcceptButton != null && f.Controls.OfType<TextBox>().Any());
+                    if (box == null || answers.Count == 0) return;
+                    box.Controls.OfType<TextBox>().First().Text = answers[0];
+                    answers.RemoveAt(0);
+                    box.AcceptButton.PerformClick();
+                };
+                typer.Start();
+                Run(frm, "btnDelete_Click");
+            }
+            Assert.Equal(0L, DatabaseFixture.Scalar($"SELECT COUNT(*) FROM invoices WHERE ID = {inv}"));
+            Assert.Equal(1, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Status FROM tables WHERE ID = 5")));
+            Assert.Equal(12d, DatabaseFixture.Scalar("SELECT Quantity FROM stock WHERE Barcode = 'T5'"));
+            Assert.Equal(1L, DatabaseFixture.Scalar("SELECT COUNT(*) FROM history WHERE Type = 'Delete Invoice'"));
+        }
+
+        [Fact]
+        public void Settings_SavedValuesReopen()
+        {
+            using (var frm = new frmSettings())
+            {
+                Run(frm, "frmSettings_Load");
+                Get<NumericUpDown>(frm, "numTableRow").Value = 3;
+                Get<NumericUpDown>(frm, "numInvoiceWidth").Value = 300;
+                Get<TextBox>(frm, "txtMain_Printer").Text = "PDF";
+                Run(frm, "btnSave_Click");
+            }
+            using (var frm = new frmSettings())
+            {
+                Run(frm, "frmSettings_Load");
+                Assert.Equal(3, Get<NumericUpDown>(frm, "numTableRow").Value);
+                Assert.Equal(300, Get<NumericUpDown>(frm, "numInvoiceWidth").Value);
+                Assert.Equal("PDF", Get<TextBox>(frm, "txtMain_Printer").Text);
+            }
+            Assert.Equal(300, DatabaseFixture.Scalar("SELECT InvoiceWidth FROM config"));
+        }
+    }
+}
