@@ -20,14 +20,13 @@ namespace RestaurantTests
         /// <summary>An unpaid till invoice with 2 of a new item (10 in stock), open on the table.</summary>
         private static int OpenOrder(int table) => Convert.ToInt32(DatabaseFixture.Scalar($@"
             INSERT INTO stock (Barcode, Description, Quantity) VALUES ('T{table}', 'Tea', 10);
-            SET @item = LAST_INSERT_ID();
             INSERT INTO invoices (Ref, Transaction_Type, Date, Account_ID, Total, User, Closed_Day, Customer_Paid_Amount, Customer_Remaining_Amount)
                 VALUES ({table}, 8, CURDATE(), 1, 5000, 'admin', 0, 0, 0);
-            SET @inv = LAST_INSERT_ID();
-            INSERT INTO invoice_details (Invoice_ID, Transaction_Type, Date, Item_ID, CreditQty, Account_ID) VALUES (@inv, 8, CURDATE(), @item, 2, 1);
-            INSERT INTO table_orders (Table_ID, Invoice_ID, Date, User) VALUES ({table}, @inv, CURDATE(), 'admin');
+            INSERT INTO invoice_details (Invoice_ID, Transaction_Type, Date, Item_ID, CreditQty, Account_ID)
+                SELECT MAX(ID), 8, CURDATE(), (SELECT Item_ID FROM stock WHERE Barcode = 'T{table}'), 2, 1 FROM invoices;
+            INSERT INTO table_orders (Table_ID, Invoice_ID, Date, User) SELECT {table}, MAX(ID), CURDATE(), 'admin' FROM invoices;
             UPDATE tables SET Status = 0 WHERE ID = {table};
-            SELECT @inv;"));
+            SELECT MAX(ID) FROM invoices;"));
 
         [Fact]
         public void MoveOrder_GoesToTheFreeTable()
