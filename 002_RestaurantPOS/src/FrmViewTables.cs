@@ -211,7 +211,7 @@ namespace RestaurantPOS
                     btnNext.Hide();
                     btnBack.Hide();
                 }
-                _width = flwTables.Width / _columnsCount - _columnsCount * 3;
+                _width = flwTables.Width / _columnsCount - 12;
                 _height = flwTables.Height / _rowsCount - _rowsCount * 3;
 
                 var take = _ctx.tables.FirstOrDefault(s => s.Table_Number == MyStaticRecords.NoTablePos);
