@@ -9,7 +9,7 @@ namespace RestaurantHome.Tools {
     public static class MyInformation {
 
         /// <summary>
-        /// Keep in a list of strings, privileges user has
+        /// All the privileges, which FrmManageUsers offers; the user's own are in User.Privileges
         /// </summary>
         public static List<privilege> Privileges;
         /// <summary>

@@ -25,9 +25,8 @@ namespace RestaurantHome.Tools
                 var user = ctx.user_login.FirstOrDefault(u => u.Username == username && u.Password == pin && u.Active == 1);
                 if (user == null) return false;
 
-                var ids = (user.Privileges ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
                 MyInformation.User = user;
-                MyInformation.Privileges = ctx.privileges.Where(p => ids.Contains(p.ID)).ToList();
+                MyInformation.Privileges = ctx.privileges.ToList();
                 MyInformation.Translations = ctx.translations.ToList();
                 MyInformation.Transactions = ctx.transaction_types.ToList();
                 MyInformation.Config = ctx.configs.First();
@@ -46,7 +45,7 @@ namespace RestaurantHome.Tools
         /// </summary>
         public static bool HavePrivilege(int privilegeId)
         {
-            return MyInformation.Privileges != null && MyInformation.Privileges.Any(p => p.ID == privilegeId);
+            return MyInformation.User != null && (MyInformation.User.Privileges ?? "").Split(',').Contains(privilegeId.ToString());
         }
         #endregion
 
