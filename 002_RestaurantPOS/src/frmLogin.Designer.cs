@@ -22,6 +22,8 @@ namespace RestaurantPOS
             // frmLogin
             // 
             this.Name = "frmLogin";
+            this.Text = "Restaurant POS - Login";
+            this.Load += new System.EventHandler(this.frmLogin_Load);
             this.ResumeLayout(false);
         }
 

@@ -1,14 +1,50 @@
 using System;
 using System.Windows.Forms;
+using RestaurantHome.General;
+using RestaurantHome.Tools;
 
 namespace RestaurantPOS
 {
-    public partial class frmLogin : Form
+    /// <summary>
+    /// The till's start: the back office's login, after the database is prepared, then the
+    /// tables screen.
+    /// </summary>
+    public partial class frmLogin : FrmLogin
     {
 
         public frmLogin()
         {
             InitializeComponent();
+        }
+
+        private void frmLogin_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                MyConnection.PrepareDatabase();
+            }
+            catch (Exception ex)
+            {
+                MyInformation.Msg.ShowErrorMessageWithLog(ex);
+            }
+        }
+
+        /// <summary>
+        /// Logout on the tables screen (Cancel) comes back to the login with the fields cleared;
+        /// Exit ends the program.
+        /// </summary>
+        protected override void OnLoggedIn()
+        {
+            Hide();
+            using (var frm = new FrmViewTables())
+            {
+                frm.lblCashier.Text = MyInformation.User.Username;
+                if (frm.ShowDialog() != DialogResult.Cancel) return;
+            }
+            txtUsername.Clear();
+            txtPin.Clear();
+            Show();
+            txtUsername.Focus();
         }
     }
 }

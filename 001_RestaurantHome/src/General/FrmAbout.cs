@@ -14,7 +14,7 @@ namespace RestaurantHome.General
         private void FrmAbout_Load(object sender, EventArgs e)
         {
             lblName.Text = Application.ProductName;
-            lblVersion.Text = @"Version " + Application.ProductVersion;
+            lblVersion.Text = @"Version " + System.Reflection.Assembly.GetEntryAssembly()?.GetName().Version;
         }
     }
 }
