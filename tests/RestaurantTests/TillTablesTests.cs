@@ -19,11 +19,11 @@ namespace RestaurantTests
 
         /// <summary>An unpaid till invoice with 2 of a new item (10 in stock), open on the table.</summary>
         private static int OpenOrder(int table) => Convert.ToInt32(DatabaseFixture.Scalar($@"
-            INSERT INTO stock (Barcode, Description, Quantity) VALUES ('T{table}', 'Tea', 10);
+            INSERT INTO stock (Barcode, Description, Quantity) VALUES ('MV{table}', 'Tea', 10);
             INSERT INTO invoices (Ref, Transaction_Type, Date, Account_ID, Total, User, Closed_Day, Customer_Paid_Amount, Customer_Remaining_Amount)
                 VALUES ({table}, 8, CURDATE(), 1, 5000, 'admin', 0, 0, 0);
             INSERT INTO invoice_details (Invoice_ID, Transaction_Type, Date, Item_ID, CreditQty, Account_ID)
-                SELECT MAX(ID), 8, CURDATE(), (SELECT Item_ID FROM stock WHERE Barcode = 'T{table}'), 2, 1 FROM invoices;
+                SELECT MAX(ID), 8, CURDATE(), (SELECT Item_ID FROM stock WHERE Barcode = 'MV{table}'), 2, 1 FROM invoices;
             INSERT INTO table_orders (Table_ID, Invoice_ID, Date, User) SELECT {table}, MAX(ID), CURDATE(), 'admin' FROM invoices;
             UPDATE tables SET Status = 0 WHERE ID = {table};
             SELECT MAX(ID) FROM invoices;"));
@@ -31,24 +31,24 @@ namespace RestaurantTests
         [Fact]
         public void MoveOrder_GoesToTheFreeTable()
         {
-            var inv = OpenOrder(3);
+            var inv = OpenOrder(11);
             using (var frm = new FrmMoveOrder())
             {
                 Run(frm, "FrmMoveOrder_Load");
-                Get<ComboBox>(frm, "cmbFrom").SelectedItem = Get<ComboBox>(frm, "cmbFrom").Items.Cast<table>().First(t => t.ID == 3);
-                Get<ComboBox>(frm, "cmbTo").SelectedItem = Get<ComboBox>(frm, "cmbTo").Items.Cast<table>().First(t => t.ID == 4);
+                Get<ComboBox>(frm, "cmbFrom").SelectedItem = Get<ComboBox>(frm, "cmbFrom").Items.Cast<table>().First(t => t.ID == 11);
+                Get<ComboBox>(frm, "cmbTo").SelectedItem = Get<ComboBox>(frm, "cmbTo").Items.Cast<table>().First(t => t.ID == 12);
                 Run(frm, "btnMove_Click");
             }
-            Assert.Equal(4, Convert.ToInt32(DatabaseFixture.Scalar($"SELECT Table_ID FROM table_orders WHERE Invoice_ID = {inv}")));
-            Assert.Equal("1,0", DatabaseFixture.Scalar("SELECT GROUP_CONCAT(Status ORDER BY ID) FROM tables WHERE ID IN (3, 4)"));
+            Assert.Equal(12, Convert.ToInt32(DatabaseFixture.Scalar($"SELECT Table_ID FROM table_orders WHERE Invoice_ID = {inv}")));
+            Assert.Equal("1,0", DatabaseFixture.Scalar("SELECT GROUP_CONCAT(Status ORDER BY ID) FROM tables WHERE ID IN (11, 12)"));
         }
 
         [Fact]
         public void DeleteOrder_FreesTheTableAndReturnsTheStock()
         {
-            var inv = OpenOrder(5);
+            var inv = OpenOrder(15);
             // The day's code, then the table number; then the "Done" box.
-            var answers = new[] { (DateTime.Now.Year + DateTime.Now.Day).ToString(), "5" }.ToList();
+            var answers = new[] { (DateTime.Now.Year + DateTime.Now.Day).ToString(), "15" }.ToList();
             Dialogs.Answer(DialogResult.OK);
             using (var typer = new Timer { Interval = 50 })
             using (var frm = new FrmViewTables())
@@ -65,8 +65,8 @@ namespace RestaurantTests
                 Run(frm, "btnDelete_Click");
             }
             Assert.Equal(0L, DatabaseFixture.Scalar($"SELECT COUNT(*) FROM invoices WHERE ID = {inv}"));
-            Assert.Equal(1, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Status FROM tables WHERE ID = 5")));
-            Assert.Equal(12d, DatabaseFixture.Scalar("SELECT Quantity FROM stock WHERE Barcode = 'T5'"));
+            Assert.Equal(1, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Status FROM tables WHERE ID = 15")));
+            Assert.Equal(12d, DatabaseFixture.Scalar("SELECT Quantity FROM stock WHERE Barcode = 'MV15'"));
             Assert.Equal(1L, DatabaseFixture.Scalar("SELECT COUNT(*) FROM history WHERE Type = 'Delete Invoice'"));
         }
 
