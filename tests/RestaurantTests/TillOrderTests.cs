@@ -46,54 +46,54 @@ namespace RestaurantTests
         [Fact]
         public void SendSavesTheOrderLowersStockAndOpensTable()
         {
-            Send(11);
-            var inv = OrderInvoice(11);
+            Send(3);
+            var inv = OrderInvoice(3);
             Assert.Equal(8, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Transaction_Type FROM invoices WHERE ID = " + inv)));
             Assert.Equal(100d, Convert.ToDouble(DatabaseFixture.Scalar("SELECT SUM(Total) FROM invoice_details WHERE Invoice_ID = " + inv)));
-            Assert.Equal(9d, Convert.ToDouble(DatabaseFixture.Scalar("SELECT Quantity FROM stock WHERE Barcode = 'ORD11'")));
-            Assert.Equal(MyTypes.TableStatus.Opened, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Status FROM tables WHERE Table_Number = 11")));
+            Assert.Equal(9d, Convert.ToDouble(DatabaseFixture.Scalar("SELECT Quantity FROM stock WHERE Barcode = 'ORD3'")));
+            Assert.Equal(MyTypes.TableStatus.Opened, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Status FROM tables WHERE Table_Number = 3")));
         }
 
         [Fact]
         public void PaymentClosesTheInvoiceWithDiscountAndFreesTable()
         {
-            Send(12);
-            var order = new frmRestaurant(MyTypes.TableStatus.Opened) { ChosenTableNb = 12 };
+            Send(4);
+            var order = new frmRestaurant(MyTypes.TableStatus.Opened) { ChosenTableNb = 4 };
             Call(order, "frmRestaurant_Load", null, EventArgs.Empty);
             var pay = Payment(order, 100);
             Field<Syncfusion.Windows.Forms.Tools.DoubleTextBox>(pay, "txtDiscountPerc").Text = "10";
             Field<Syncfusion.Windows.Forms.Tools.DoubleTextBox>(pay, "txtCashTendered").Text = "100";
             Call(pay, "_Pay");
 
-            var inv = OrderInvoice(12);
+            var inv = OrderInvoice(4);
             Assert.Equal(90d, Convert.ToDouble(DatabaseFixture.Scalar("SELECT Total FROM invoices WHERE Closed = 1 AND Discount = 10 AND ID = " + inv)));
             Assert.Equal(1, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Closed FROM table_orders WHERE Invoice_ID = " + inv)));
-            Assert.Equal(MyTypes.TableStatus.Closed, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Status FROM tables WHERE Table_Number = 12")));
+            Assert.Equal(MyTypes.TableStatus.Closed, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Status FROM tables WHERE Table_Number = 4")));
         }
 
         [Fact]
         public void PaymentShortOfTheTotalIsRefused()
         {
-            var order = Send(13);
+            var order = Send(5);
             var pay = Payment(order, 100);
             Field<Syncfusion.Windows.Forms.Tools.DoubleTextBox>(pay, "txtCashTendered").Text = "50";
             Dialogs.Answer(DialogResult.OK);
             Call(pay, "_Pay");
 
             Assert.Contains(Dialogs.Shown, s => s.StartsWith(RestaurantPOS.Properties.Resources.msg_EnterPaidAmount));
-            Assert.Equal(0, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Closed FROM invoices WHERE ID = " + OrderInvoice(13))));
+            Assert.Equal(0, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Closed FROM invoices WHERE ID = " + OrderInvoice(5))));
         }
 
         [Fact]
         public void CloseDayMarksThePaidInvoices()
         {
-            var order = Send(14);
+            var order = Send(6);
             var pay = Payment(order, 100);
             Call(pay, "_Pay");
             Dialogs.Answer(DialogResult.Yes);
             Call(order, "btnCloseDay_Click", null, EventArgs.Empty);
 
-            Assert.Equal(1, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Closed_Day FROM invoices WHERE ID = " + OrderInvoice(14))));
+            Assert.Equal(1, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Closed_Day FROM invoices WHERE ID = " + OrderInvoice(6))));
             Assert.Equal(0L, DatabaseFixture.Scalar("SELECT COUNT(*) FROM invoices WHERE Closed = 1 AND Closed_Day = 0 AND Transaction_Type = 8"));
         }
     }
