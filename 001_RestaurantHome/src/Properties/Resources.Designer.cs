@@ -553,5 +553,23 @@ namespace RestaurantHome.Properties {
                 return ResourceManager.GetString("msg_Done", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Wrong user name or PIN..
+        /// </summary>
+        public static string msg_WrongUsernameOrPin {
+            get {
+                return ResourceManager.GetString("msg_WrongUsernameOrPin", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to This barcode is already used.
+        /// </summary>
+        public static string msg_BarcodeExists {
+            get {
+                return ResourceManager.GetString("msg_BarcodeExists", resourceCulture);
+            }
+        }
     }
 }

@@ -25,9 +25,8 @@ namespace RestaurantHome.Tools
                 var user = ctx.user_login.FirstOrDefault(u => u.Username == username && u.Password == pin && u.Active == 1);
                 if (user == null) return false;
 
-                var ids = (user.Privileges ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
                 MyInformation.User = user;
-                MyInformation.Privileges = ctx.privileges.Where(p => ids.Contains(p.ID)).ToList();
+                MyInformation.Privileges = ctx.privileges.ToList();
                 MyInformation.Translations = ctx.translations.ToList();
                 MyInformation.Transactions = ctx.transaction_types.ToList();
                 MyInformation.Config = ctx.configs.First();
@@ -46,7 +45,7 @@ namespace RestaurantHome.Tools
         /// </summary>
         public static bool HavePrivilege(int privilegeId)
         {
-            return MyInformation.Privileges != null && MyInformation.Privileges.Any(p => p.ID == privilegeId);
+            return MyInformation.User != null && (MyInformation.User.Privileges ?? "").Split(',').Contains(privilegeId.ToString());
         }
         #endregion
 
@@ -79,6 +78,21 @@ namespace RestaurantHome.Tools
         }
 
         /// <summary>
+        /// How far one invoice line moves its item's quantity: purchases and returned sales add
+        /// packs, adjust in and opening stock add units, sales and returned purchases take packs
+        /// away, POS and adjust out take units away.
+        /// </summary>
+        public static double StockMovement(invoice_details det, double pack)
+        {
+            var type = det.Transaction_Type;
+            if (type == MyTransactions.Invoice.Purchase || type == MyTransactions.Invoice.ReturnSales) return det.DebitQty * pack;
+            if (type == MyTransactions.Invoice.AdjustIn || type == MyTransactions.Invoice.OpeningStock) return det.DebitQty;
+            if (type == MyTransactions.Invoice.Sales || type == MyTransactions.Invoice.ReturnPurchase) return -det.CreditQty * pack;
+            if (type == MyTransactions.Invoice.Pos || type == MyTransactions.Invoice.AdjustOut) return -det.CreditQty;
+            return 0;
+        }
+
+        /// <summary>
         /// Recomputes each item's quantity from its invoice lines, in the directions that
         /// FrmManageInvoice.UpdateStock moves the stock.
         /// </summary>
@@ -94,14 +108,7 @@ namespace RestaurantHome.Tools
                         var pack = CodeTecNumbers.GetDoubleNumber(item.Pack, 3);
                         double qty = 0;
                         foreach (var det in details.Where(d => d.Item_ID == item.Item_ID))
-                        {
-                            var type = det.Transaction_Type;
-                            if (type == MyTransactions.Invoice.Purchase) qty += det.DebitQty * pack;
-                            else if (type == MyTransactions.Invoice.ReturnSales) qty += det.DebitQty * pack;
-                            else if (type == MyTransactions.Invoice.AdjustIn || type == MyTransactions.Invoice.OpeningStock) qty += det.DebitQty;
-                            else if (type == MyTransactions.Invoice.Sales || type == MyTransactions.Invoice.ReturnPurchase) qty -= det.CreditQty * pack;
-                            else if (type == MyTransactions.Invoice.Pos || type == MyTransactions.Invoice.AdjustOut) qty -= det.CreditQty;
-                        }
+                            qty += StockMovement(det, pack);
                         item.Quantity = qty;
                     }
                     ctx.SaveChanges();
