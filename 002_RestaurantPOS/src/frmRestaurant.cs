@@ -452,10 +452,7 @@ namespace RestaurantPOS
                 {
                     var doc = new PrintDocument();
                     doc.PrinterSettings.PrinterName = printer;
-                    // Mono's print graphics place text in points whatever the page unit, so the
-                    // lines and boxes are drawn in points too, or the text falls outside them.
-                    if (Type.GetType("Mono.Runtime") != null)
-                        doc.PrintPage += (s, e) => e.Graphics.PageUnit = GraphicsUnit.Point;
+                    MyTools.SetMonoPrintUnit(doc);
                     doc.PrintPage += page;
                     if (doc.PrinterSettings.IsValid)
                         doc.Print();

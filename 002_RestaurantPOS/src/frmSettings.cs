@@ -186,6 +186,7 @@ namespace RestaurantPOS
                 var pd = new PrintDialog();
                 var doc = new System.Drawing.Printing.PrintDocument();
                 pd.Document = doc;
+                MyTools.SetMonoPrintUnit(doc);
                 doc.PrintPage += ReceiptSample;
                 // Printing uses the printer held in the document's settings. If that printer is
                 // not valid, nothing prints and no message appears.

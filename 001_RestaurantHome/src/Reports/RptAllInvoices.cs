@@ -74,8 +74,6 @@ namespace RestaurantHome.Reports
         public void __Create_receipt(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             Graphics graphic = e.Graphics;
-            // Mono places printed text in points whatever the page unit: boxes and lines in points too.
-            graphic.PageUnit = GraphicsUnit.Point;
             Font font = new Font("Courier New", 8, FontStyle.Bold);
             int fontHeight = (int)font.GetHeight();
 
@@ -202,6 +200,7 @@ namespace RestaurantHome.Reports
                 System.Drawing.Printing.PrintDocument doc = new System.Drawing.Printing.PrintDocument();
                 pd.Document = doc;
 
+                MyTools.SetMonoPrintUnit(doc);
                 doc.PrintPage += __Create_receipt;
 
 

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using CodeTecLib;
@@ -129,6 +131,18 @@ namespace RestaurantHome.Tools
         public static void ExportGridToExcel(GridGroupingControl grid)
         {
             CodeTecFunctions.OpenInExcel((DataGridView)grid.Controls[0]);
+        }
+        #endregion
+
+        #region Printing
+        /// <summary>
+        /// Mono's print graphics place text in points whatever the page unit, so under Mono the
+        /// page is drawn in points, or the text falls outside its lines and boxes.
+        /// </summary>
+        public static void SetMonoPrintUnit(PrintDocument doc)
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+                doc.PrintPage += (s, e) => e.Graphics.PageUnit = GraphicsUnit.Point;
         }
         #endregion
 
