@@ -29,10 +29,10 @@ namespace RestaurantTests
             Call(frm, "frmAccount_Load");
             Call(frm, "btnSave_Click");
             Assert.Equal(workers, Count("SELECT COUNT(*) FROM accounts WHERE TID = 1"));
-            ((TextBox)Field(frm, "txtName")).Text = "Sam";
+            ((TextBox)Field(frm, "txtName")).Text = "AS Sam";
             ((TextBox)Field(frm, "txtSalary")).Text = "300";
             Call(frm, "btnSave_Click");
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM accounts WHERE TID = 1 AND Name = 'Sam' AND SalaryLC = 300 AND CreatedDate = CURDATE()"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM accounts WHERE TID = 1 AND Name = 'AS Sam' AND SalaryLC = 300 AND CreatedDate = CURDATE()"));
         }
 
         [Fact]
@@ -56,26 +56,26 @@ namespace RestaurantTests
             {
                 var frm = new FrmManageItem(3, -1);
                 Call(frm, "FrmManageItem_Load");
-                ((TextBox)Field(frm, "txtBarcode")).Text = "B-1";
+                ((TextBox)Field(frm, "txtBarcode")).Text = "AS-B1";
                 ((TextBox)Field(frm, "txtDescription")).Text = description;
                 Call(frm, "btnSave_Click");
             }
             Assert.Equal(new[] { Resources.msg_BarcodeExists }, Dialogs.Shown);
-            Assert.Equal("Tea", DatabaseFixture.Scalar("SELECT GROUP_CONCAT(Description) FROM stock WHERE Barcode = 'B-1'"));
+            Assert.Equal("Tea", DatabaseFixture.Scalar("SELECT GROUP_CONCAT(Description) FROM stock WHERE Barcode = 'AS-B1'"));
         }
 
         [Fact]
         public void CheckStockRecomputesQuantityFromInvoiceLines()
         {
-            DatabaseFixture.Scalar(@"INSERT INTO stock (Barcode, Description, Pack, Quantity) VALUES ('Q-1', 'Rice', '2', 99);
+            DatabaseFixture.Scalar(@"INSERT INTO stock (Barcode, Description, Pack, Quantity) VALUES ('AS-Q1', 'Rice', '2', 99);
                 INSERT INTO invoices (Transaction_Type, Date, Account_ID, User, Closed_Day, Customer_Paid_Amount, Customer_Remaining_Amount)
                 VALUES (3, CURDATE(), 5, 'admin', 0, 0, 0);
-                INSERT INTO invoice_details (Invoice_ID, Transaction_Type, Item_ID, DebitQty, CreditQty)
-                SELECT (SELECT MAX(ID) FROM invoices), t.T, s.Item_ID, t.D, t.C FROM stock s,
-                (SELECT 3 T, 5 D, 0 C UNION SELECT 1, 0, 1 UNION SELECT 8, 0, 3) t WHERE s.Barcode = 'Q-1';");
+                INSERT INTO invoice_details (Invoice_ID, Transaction_Type, Date, Account_ID, Item_ID, DebitQty, CreditQty)
+                SELECT (SELECT MAX(ID) FROM invoices), t.T, CURDATE(), 5, s.Item_ID, t.D, t.C FROM stock s,
+                (SELECT 3 T, 5 D, 0 C UNION SELECT 1, 0, 1 UNION SELECT 8, 0, 3) t WHERE s.Barcode = 'AS-Q1';");
             MyTools.CheckStock(false);
             // Purchase 5 packs of 2, sale of 1 pack, POS of 3 units.
-            Assert.Equal(5.0, DatabaseFixture.Scalar("SELECT Quantity FROM stock WHERE Barcode = 'Q-1'"));
+            Assert.Equal(5.0, DatabaseFixture.Scalar("SELECT Quantity FROM stock WHERE Barcode = 'AS-Q1'"));
         }
 
         [Fact]
