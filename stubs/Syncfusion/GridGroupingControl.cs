@@ -194,7 +194,24 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
         public object DataSource
         {
             get => _dataSource;
-            set { _dataSource = value; Rebuild(); }
+            set
+            {
+                if (_dataSource is ICurrencyManagerProvider old) old.CurrencyManager.ListChanged -= FirstRowOnShorterList;
+                _dataSource = value;
+                // Heard before the grid binds, so it runs before the grid's own handler.
+                if (value is ICurrencyManagerProvider source) source.CurrencyManager.ListChanged += FirstRowOnShorterList;
+                Rebuild();
+            }
+        }
+
+        /// <summary>Mono's DataGridView moves to the old position when a shorter list comes in and
+        /// throws: the grid lets go of the list until its manager has moved, then binds again.</summary>
+        private void FirstRowOnShorterList(object sender, ListChangedEventArgs e)
+        {
+            var manager = (CurrencyManager)sender;
+            if (manager.Position < manager.Count || _grid.DataSource == null || !IsHandleCreated) return;
+            _grid.DataSource = null;
+            BeginInvoke(new Action(() => _grid.DataSource = _dataSource));
         }
 
         /// <summary>The selection colour, blended over the back colour.</summary>
