@@ -34,5 +34,6 @@ fi
 if mariadb -uroot -e 'SELECT 1' >/dev/null 2>&1; then
   mariadb -uroot -e "ALTER USER 'root'@'localhost' IDENTIFIED VIA mysql_native_password USING PASSWORD('<DB_PASSWORD>'); FLUSH PRIVILEGES;"
 fi
-mariadb -uroot -p'<DB_PASSWORD>' -h 127.0.0.1 -e 'SELECT VERSION()' >/dev/null
+# A server that the package's install started before the setting above was written gets it now.
+mariadb -uroot -p'<DB_PASSWORD>' -h 127.0.0.1 -e 'SET GLOBAL innodb_strict_mode = 0'
 echo "MariaDB is running on 127.0.0.1:3306"
