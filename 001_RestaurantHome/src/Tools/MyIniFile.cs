@@ -14,9 +14,9 @@ namespace RestaurantHome.Tools
         private readonly string _path;
         private readonly string _exe = Application.ProductName;
 
-        public MyIniFile(string iniPath = null)
+        public MyIniFile(string iniPath)
         {
-            _path = new FileInfo(iniPath ?? _exe + ".ini").FullName;
+            _path = new FileInfo(iniPath).FullName;
         }
 
         public string Read(string key, string section = null)
