@@ -145,7 +145,7 @@ namespace RestaurantPOS
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            if (_currentCount >= _allPageCount) return;
+            if (_currentCount + 1 >= _allPageCount) return;
             _currentCount++;
             LoadTables();
         }
@@ -198,8 +198,8 @@ namespace RestaurantPOS
                 _rowsCount = Properties.Settings.Default.Table_Rows;
                 _columnsCount = Properties.Settings.Default.Table_Columns;
                 _limit = _rowsCount * _columnsCount;
-                _tablesCount = _ctx.tables.Count();
-                _allPageCount = Math.Ceiling(Convert.ToDouble(_tablesCount / _limit));
+                _tablesCount = _ctx.tables.Count(s => s.Table_Number != MyStaticRecords.NoTablePos);
+                _allPageCount = Math.Ceiling(Convert.ToDouble(_tablesCount) / _limit);
 
                 if (_tablesCount > _limit)
                 {
@@ -214,6 +214,7 @@ namespace RestaurantPOS
                 _width = flwTables.Width / _columnsCount - 12;
                 _height = flwTables.Height / _rowsCount - _rowsCount * 3;
 
+                pnlTakeAway.Controls.Clear();
                 var take = _ctx.tables.FirstOrDefault(s => s.Table_Number == MyStaticRecords.NoTablePos);
                 if (take != null)
                 {

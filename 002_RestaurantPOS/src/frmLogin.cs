@@ -46,5 +46,17 @@ namespace RestaurantPOS
             Show();
             txtUsername.Focus();
         }
+
+        /// <summary>
+        /// Application.Exit and Restart (the language change in the till's settings) end the
+        /// program. Under Mono they end only the innermost dialog loop, and the tables screen's
+        /// loop would go on with no window, so the process ends once that loop is idle.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (e.CloseReason == CloseReason.ApplicationExitCall && Type.GetType("Mono.Runtime") != null)
+                Application.Idle += (s, a) => Environment.Exit(0);
+        }
     }
 }

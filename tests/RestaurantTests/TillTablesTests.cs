@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using RestaurantHome.Data;
+using RestaurantHome.Tools;
 using RestaurantPOS;
 using Xunit;
 
@@ -68,6 +69,32 @@ namespace RestaurantTests
             Assert.Equal(1, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Status FROM tables WHERE ID = 15")));
             Assert.Equal(12d, DatabaseFixture.Scalar("SELECT Quantity FROM stock WHERE Barcode = 'MV15'"));
             Assert.Equal(1L, DatabaseFixture.Scalar("SELECT COUNT(*) FROM history WHERE Type = 'Delete Invoice'"));
+        }
+
+        [Fact]
+        public void TakeAway_AfterAReloadOpensTheTablesCurrentOrder()
+        {
+            using (var frm = new FrmViewTables())
+            {
+                Run(frm, "View_Tables_Shown");
+                DatabaseFixture.Scalar($"UPDATE tables SET Status = {MyTypes.TableStatus.Opened} WHERE Table_Number = {MyStaticRecords.NoTablePos}");
+                Run(frm, "btnRefreshTables_Click");
+                var takeAway = Get<Panel>(frm, "pnlTakeAway").Controls.OfType<Button>().Single();
+                Assert.Equal(MyTypes.TableStatus.Opened, ((table)takeAway.Tag).Status);
+            }
+        }
+
+        [Fact]
+        public void Next_StopsOnTheLastFullPage()
+        {
+            RestaurantPOS.Properties.Settings.Default.Table_Rows = 2;
+            RestaurantPOS.Properties.Settings.Default.Table_Columns = 5;
+            using (var frm = new FrmViewTables())
+            {
+                Run(frm, "View_Tables_Shown");
+                for (var i = 0; i < 3; i++) Run(frm, "btnNext_Click");
+                Assert.Equal(Enumerable.Range(11, 10).Select(n => n.ToString()), Get<FlowLayoutPanel>(frm, "flwTables").Controls.Cast<Control>().Select(c => c.Name));
+            }
         }
 
         [Fact]

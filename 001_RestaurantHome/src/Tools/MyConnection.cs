@@ -525,7 +525,8 @@ INSERT IGNORE INTO `tables`(`ID`,`Table_Number`,`Status`,`Notes`,`Date`) VALUES
 (17,17,1,'',NULL),
 (18,18,1,'',NULL),
 (19,19,1,'',NULL),
-(20,20,1,'',NULL);
+(20,20,1,'',NULL),
+(21,0,1,'',NULL);
 /*!40000 ALTER TABLE `tables` ENABLE KEYS */;
 
 -- 
