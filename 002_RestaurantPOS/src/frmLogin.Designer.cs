@@ -19,6 +19,10 @@ namespace RestaurantPOS
         {
             this.SuspendLayout();
             // 
+            // btnCancel
+            // 
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
             // frmLogin
             // 
             this.Name = "frmLogin";

@@ -30,6 +30,14 @@ namespace RestaurantPOS
         }
 
         /// <summary>
+        /// The login is the main form, so Cancel (or Escape) closes it, and the till ends.
+        /// </summary>
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
         /// Logout on the tables screen (Cancel) comes back to the login with the fields cleared;
         /// Exit ends the program.
         /// </summary>
