@@ -10,6 +10,7 @@ namespace RestaurantPOS
             {
                 components.Dispose();
             }
+            if (disposing) _ctx?.Dispose();
             base.Dispose(disposing);
         }
 

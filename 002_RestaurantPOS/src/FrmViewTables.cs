@@ -72,6 +72,7 @@ namespace RestaurantPOS
 
                 var numbr = Interaction.InputBox("Enter table number", "", "", -1, -1);
                 var tableNb = ElveVoNumbers.GetIntegerNumber(numbr.Trim(), false);
+                _ctx?.Dispose();
                 using (_ctx = new Restaurant_POS_Entities())
                 {
                     var table = _ctx.tables.FirstOrDefault(s => s.Table_Number == tableNb);
@@ -102,7 +103,7 @@ namespace RestaurantPOS
                         From_Value = invoice.Total,
                         To_Value = 0,
                         Ref = invoice.Ref.ToString(),
-                        Table_Number = order.Table_ID,
+                        Table_Number = table.Table_Number,
                         Tranx_Type = MyClasses.ClsTransaction.GetName(MyTransactions.Invoice.Pos),
                         Type = "Delete Invoice",
                         User = MyInformation.User.Username,
@@ -138,6 +139,7 @@ namespace RestaurantPOS
         {
             var frm = new FrmMoveOrder();
             frm.ShowDialog();
+            _ctx?.Dispose();
             _ctx = new Restaurant_POS_Entities();
             LoadTables();
             
@@ -168,10 +170,11 @@ namespace RestaurantPOS
             if (!(sender is Button)) return;
 
             var b = (Button)sender;
+            _ctx?.Dispose();
             _ctx = new Restaurant_POS_Entities();
 
             var login = _ctx.user_login.First(u => u.ID == MyInformation.User.ID);
-            if (!login.Privileges.Split(',').Select(int.Parse).ToList().Exists(s => s == 802))
+            if (!login.Privileges.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList().Exists(s => s == 802))
             {
                 MyInformation.Msg.ShowHandMessage(RestaurantHome.Properties.Resources.msg_NoPrivilege);
                 return;
@@ -192,6 +195,7 @@ namespace RestaurantPOS
         {
             try
             {
+                _ctx?.Dispose();
                 _ctx = new Restaurant_POS_Entities();
                 flwTables.Controls.Clear();
 

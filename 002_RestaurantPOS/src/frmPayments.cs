@@ -126,25 +126,31 @@ namespace RestaurantPOS
 
         private void btnChoose_Click(object sender, EventArgs e)
         {
-            var choose =
-                new RestaurantHome.Lists.FrmChooseAccount(MyTypes.AccountType.Customers, 2);
-            choose.ChooseAccount += F_ChooseAccount;
-            choose.ShowDialog();
+            using (var choose =
+                new RestaurantHome.Lists.FrmChooseAccount(MyTypes.AccountType.Customers, 2))
+            {
+                choose.ChooseAccount += F_ChooseAccount;
+                choose.ShowDialog();
+            }
         }
 
         private void btnKeypad1_Click(object sender, EventArgs e)
         {
-            var keypad = new frmKeyPad();
-            keypad.KeypadNumber += _keypad1_KeypadNumber;
-            keypad.ShowDialog();
+            using (var keypad = new frmKeyPad())
+            {
+                keypad.KeypadNumber += _keypad1_KeypadNumber;
+                keypad.ShowDialog();
+            }
             txtDiscountPerc.Focus();
         }
 
         private void btnKeypad2_Click(object sender, EventArgs e)
         {
-            var keypad = new frmKeyPad();
-            keypad.KeypadNumber += _keypad2_KeypadNumber;
-            keypad.ShowDialog();
+            using (var keypad = new frmKeyPad())
+            {
+                keypad.KeypadNumber += _keypad2_KeypadNumber;
+                keypad.ShowDialog();
+            }
             txtCashTendered.Focus();
         }
 
@@ -246,9 +252,11 @@ namespace RestaurantPOS
 
         private void kpdDelivery_Click(object sender, EventArgs e)
         {
-            var keypad = new frmKeyPad();
-            keypad.KeypadNumber += F1_KeypadNumber;
-            keypad.ShowDialog();
+            using (var keypad = new frmKeyPad())
+            {
+                keypad.KeypadNumber += F1_KeypadNumber;
+                keypad.ShowDialog();
+            }
             txtAmount.Focus();
         }
         #endregion Methods

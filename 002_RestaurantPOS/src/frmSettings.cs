@@ -231,11 +231,12 @@ namespace RestaurantPOS
                 };
                 if (Properties.Settings.Default.ShowLogoPosInvoice && MyInformation.Settings.Logo != null)
                 {
-                    var ms = new MemoryStream(MyInformation.Settings.Logo);
                     var newFrm =
                         new Rectangle(xMin, (int)yMin, MyInformation.Config.InvoiceWidth,
                             MyInformation.Config.InvoiceWidth / 3);
-                    gp.DrawImage(new Bitmap(ms), newFrm);
+                    using (var ms = new MemoryStream(MyInformation.Settings.Logo))
+                    using (var logo = new Bitmap(ms))
+                        gp.DrawImage(logo, newFrm);
                     // The logo is drawn InvoiceWidth / 3 tall, but the text moves down
                     // InvoiceWidth / 2, which leaves a gap. With width 280 the logo is 93 high and
                     // the shop name starts 140 lower.
@@ -265,10 +266,11 @@ namespace RestaurantPOS
                 yPos = yPos + (int)ySec2 + 15;
                 outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth / 2,
                     (int)ySec2 * 2 + 10);
-                gp.DrawString("Cashier : " + MyInformation.User.Username,
-                    new Font("Courier New", 9, FontStyle.Underline),
-                    Brushes.Black,
-                    outRect, center);
+                using (var cashierFont = new Font("Courier New", 9, FontStyle.Underline))
+                    gp.DrawString("Cashier : " + MyInformation.User.Username,
+                        cashierFont,
+                        Brushes.Black,
+                        outRect, center);
                 outRect = new Rectangle((xMin + (MyInformation.Config.InvoiceWidth / 2)), (int)(yMin + yPos),
                     MyInformation.Config.InvoiceWidth / 2,
                     (int)ySec2 * 2 + 10);
@@ -413,6 +415,8 @@ namespace RestaurantPOS
                 gp.DrawString(Properties.Resources.msg_ThanksForVisiting, secondFont,
                     Brushes.Black,
                     outRect, center);
+                mainFont.Dispose();
+                secondFont.Dispose();
             }
             catch (Exception ex)
             {

@@ -85,6 +85,28 @@ namespace RestaurantTests
         }
 
         [Fact]
+        public void TableClick_UserWithNoPrivilegesIsToldSo()
+        {
+            DatabaseFixture.Scalar("INSERT INTO user_login (Username, Password, Active, Privileges) VALUES ('noprivs', '7391', 1, '')");
+            Assert.True(MyTools.LogIn("noprivs", "7391"));
+            try
+            {
+                Dialogs.Answer(DialogResult.OK);
+                using (var frm = new FrmViewTables())
+                {
+                    Run(frm, "View_Tables_Shown");
+                    var table = Get<FlowLayoutPanel>(frm, "flwTables").Controls.OfType<Button>().First();
+                    frm.GetType().GetMethod("ListenerButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { table, EventArgs.Empty });
+                }
+                Assert.Equal(new[] { RestaurantHome.Properties.Resources.msg_NoPrivilege }, Dialogs.Shown);
+            }
+            finally
+            {
+                Assert.True(MyTools.LogIn("admin", "12345"));
+            }
+        }
+
+        [Fact]
         public void Next_StopsOnTheLastFullPage()
         {
             RestaurantPOS.Properties.Settings.Default.Table_Rows = 2;
