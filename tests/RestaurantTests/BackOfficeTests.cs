@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using RestaurantHome;
@@ -77,6 +78,43 @@ namespace RestaurantTests
             Assert.True(MyBackup.RestoreDb(false, true, "BackOfficeTests", false));
             Assert.Equal(count, DatabaseFixture.Scalar("SELECT COUNT(*) FROM translations"));
         }
+
+        [Fact]
+        public void Backup_SqlFileChosenInDialogIsPlainAndRestores()
+        {
+            var path = Path.Combine(Path.GetTempPath(), "BackOfficeTests.sql");
+            File.Delete(path);
+            var count = DatabaseFixture.Scalar("SELECT COUNT(*) FROM translations");
+            ChooseFile(path);
+            MyBackup.BackupDb(true, false, false, "", false);
+            Assert.Contains("INSERT INTO `translations`", File.ReadAllText(path));
+            DatabaseFixture.Scalar("DELETE FROM translations");
+            Dialogs.Answer(DialogResult.No);
+            ChooseFile(path);
+            Assert.True(MyBackup.RestoreDb(true, false, "", false));
+            Assert.Equal(count, DatabaseFixture.Scalar("SELECT COUNT(*) FROM translations"));
+        }
+
+        /// <summary>
+        /// Types the path into the next file dialog (Mono's own form) and presses its Open or Save button.
+        /// </summary>
+        private static void ChooseFile(string path)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                if (form == null) return;
+                timer.Dispose();
+                var dialog = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                FileField<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                FileField<Button>(dialog, "openSaveButton").PerformClick();
+            };
+            timer.Start();
+        }
+
+        private static T FileField<T>(object dialog, string name) =>
+            (T)typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
 
         [Fact]
         public void Repair_SetsGrossAndTotalFromLines()

@@ -7,7 +7,8 @@ using System.Windows.Forms;
 namespace RestaurantHome.Tools
 {
     /// <summary>
-    /// Saves and loads the whole database as a compressed, encrypted .codetec file.
+    /// Saves and loads the whole database as a compressed, encrypted .codetec file, or as a plain
+    /// .sql file when the dialog's SQL type is chosen.
     /// </summary>
     public static class MyBackup
     {
@@ -80,9 +81,12 @@ namespace RestaurantHome.Tools
                 byte[] bytes = stream.ToArray();
                 // Compression runs before encryption, and RestoreDb undoes these steps in reverse
                 // order (decrypt, then decompress). The key must match the one used in RestoreDb,
-                // or older backups cannot be read.
-                bytes = CodeTecCodec.CompressData(bytes);
-                bytes = CodeTecCodec.AES_Encrypt(bytes, "BACKUP_KEY_PLACEHOLDER");
+                // or older backups cannot be read. A .sql file chosen in the dialog stays plain SQL.
+                if (!path.EndsWith(".sql", StringComparison.OrdinalIgnoreCase))
+                {
+                    bytes = CodeTecCodec.CompressData(bytes);
+                    bytes = CodeTecCodec.AES_Encrypt(bytes, "BACKUP_KEY_PLACEHOLDER");
+                }
                 File.WriteAllBytes(path, bytes);
             }
             catch (Exception ex)
@@ -139,9 +143,12 @@ namespace RestaurantHome.Tools
 
                 byte[] bytes = File.ReadAllBytes(path);
                 // This mirrors BackupDb in reverse: decrypt first, then decompress. The key must
-                // be the same one that BackupDb uses.
-                bytes = CodeTecCodec.AES_Decrypt(bytes, "BACKUP_KEY_PLACEHOLDER");
-                bytes = CodeTecCodec.DecompressData(bytes);
+                // be the same one that BackupDb uses. A .sql file is imported as it is.
+                if (!path.EndsWith(".sql", StringComparison.OrdinalIgnoreCase))
+                {
+                    bytes = CodeTecCodec.AES_Decrypt(bytes, "BACKUP_KEY_PLACEHOLDER");
+                    bytes = CodeTecCodec.DecompressData(bytes);
+                }
                 MemoryStream stream = new MemoryStream(bytes);
 
                 using (var connection = new MySqlConnection(MyConnection.Connection(true)))
