@@ -55,8 +55,12 @@ namespace RestaurantHome.Manage
                         return;
                     }
 
-                    _user = new user_login();
-                    _ctx.user_login.Add(_user);
+                    // A save that failed left its user added to the context: it is saved now.
+                    if (_user == null)
+                    {
+                        _user = new user_login();
+                        _ctx.user_login.Add(_user);
+                    }
                 }
                 else
                 {
