@@ -233,14 +233,15 @@ ADD COLUMN `WifiPassword` varchar(255) NOT NULL DEFAULT '' AFTER `WifiName`;
             }
         }
         /// <summary>
-        /// Adds Shift_ID with DEFAULT 1, so existing rows get 1 rather than 0.
+        /// Adds Shift_ID with DEFAULT 0, as MyConnection.Query makes it, then moves the POS invoices
+        /// to the first shift.
         /// </summary>
         private static void Patch_1_4_5_b () {
             try {
                 if (MyTools.TableColumnExists("invoices", "Shift_ID")) return;
                 RunQuery(@"
 ALTER TABLE `restaurant_pos`.`invoices`
-ADD COLUMN `Shift_ID` int(0) NOT NULL DEFAULT 1 AFTER `Customer_Remaining_Amount`;
+ADD COLUMN `Shift_ID` int(0) NOT NULL DEFAULT 0 AFTER `Customer_Remaining_Amount`;
                             ");
                 using (var ctx = new Restaurant_POS_Entities()) {
                     // Null when there are no shifts; the rows are then left unchanged.
