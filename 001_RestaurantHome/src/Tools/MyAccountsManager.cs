@@ -26,12 +26,13 @@ namespace RestaurantHome.Tools {
         /// voucher of 30 at rate 1 give 70.
         /// </summary>
         public static double GetAccountBalance(int accountId) {
-            _ctx = new Restaurant_POS_Entities();
-            // A lookup failure gives 0 for that part instead of an error, so the balance may come
-            // out partial.
-            double invoices = GetInvoicesTotalInLbp(accountId);
-            double vouchers = GetVouchersInLbp(accountId);
-            return (invoices - vouchers);
+            using (_ctx = new Restaurant_POS_Entities()) {
+                // A lookup failure gives 0 for that part instead of an error, so the balance may
+                // come out partial.
+                double invoices = GetInvoicesTotalInLbp(accountId);
+                double vouchers = GetVouchersInLbp(accountId);
+                return (invoices - vouchers);
+            }
         }
 
         public static double GetInvoicePaidAmount(int invoiceRef) {
@@ -51,6 +52,9 @@ namespace RestaurantHome.Tools {
                 // On error the paid amount is 0, not partial, so callers cannot tell a failure
                 // from an invoice with no payments.
                 paid = 0;
+            }
+            finally {
+                _ctx.Dispose();
             }
             return paid;
         }
@@ -88,6 +92,9 @@ namespace RestaurantHome.Tools {
                 MyInformation.Msg.ShowErrorMessageWithLog(ex);
                 total = 0;
             }
+            finally {
+                _ctx.Dispose();
+            }
             return total;
         }
 
@@ -107,6 +114,9 @@ namespace RestaurantHome.Tools {
             catch (Exception ex) {
                 MyInformation.Msg.ShowErrorMessageWithLog(ex);
                 total = 0;
+            }
+            finally {
+                _ctx.Dispose();
             }
             return total;
         }

@@ -59,10 +59,12 @@ namespace RestaurantHome.Tools
         {
             try
             {
-                MySqlConnection conn = new MySqlConnection(connection);
-                MySqlCommand command = new MySqlCommand(query, conn);
-                if (conn.State != ConnectionState.Open) conn.Open();
-                return command.ExecuteNonQuery();
+                using (MySqlConnection conn = new MySqlConnection(connection))
+                using (MySqlCommand command = new MySqlCommand(query, conn))
+                {
+                    if (conn.State != ConnectionState.Open) conn.Open();
+                    return command.ExecuteNonQuery();
+                }
             }
             catch (Exception ex)
             {

@@ -73,29 +73,29 @@ namespace RestaurantHome.Tools
         {
             try
             {
-                // This context is not disposed here, unlike the one in CheckInvoiceGross, and
-                // stays in the shared field.
-                _ctx = new Restaurant_POS_Entities();
-                var invoices = _ctx.invoices;
-
-                foreach (invoice inv in invoices)
+                using (_ctx = new Restaurant_POS_Entities())
                 {
-                    double total = 0;
+                    var invoices = _ctx.invoices;
 
-                    double gross = inv.Gross;
-                    double disct = inv.Discount;
-                    double vat = inv.Vat;
-                    double others = inv.Others;
+                    foreach (invoice inv in invoices)
+                    {
+                        double total = 0;
 
-                    // The inner bracket is the discount amount, so this is the discounted gross
-                    // minus Vat and Others; the final argument 3 is passed to SetDiscount as
-                    // given.
-                    total += (gross - (gross - gross.SetDiscount(disct, 3)) - vat - others);
-                    inv.Total = total;
+                        double gross = inv.Gross;
+                        double disct = inv.Discount;
+                        double vat = inv.Vat;
+                        double others = inv.Others;
+
+                        // The inner bracket is the discount amount, so this is the discounted gross
+                        // minus Vat and Others; the final argument 3 is passed to SetDiscount as
+                        // given.
+                        total += (gross - (gross - gross.SetDiscount(disct, 3)) - vat - others);
+                        inv.Total = total;
+                    }
+
+                    _ctx.SaveChanges();
+                    return true;
                 }
-
-                _ctx.SaveChanges();
-                return true;
             }
             catch (Exception ex)
             {

@@ -300,10 +300,13 @@ namespace RestaurantHome.Tools
                 // moves down by half the width. This leaves a gap under the image.
                 if (showLogo && MyInformation.Settings.Logo != null)
                 {
-                    var ms = new System.IO.MemoryStream(MyInformation.Settings.Logo);
-                    rectangleStart = new Rectangle(1, 1, MyInformation.Config.InvoiceWidth,
-                        MyInformation.Config.InvoiceWidth / 3);
-                    graphicsReceipt.DrawImage(new Bitmap(ms), rectangleStart);
+                    using (var ms = new System.IO.MemoryStream(MyInformation.Settings.Logo))
+                    using (var logo = new Bitmap(ms))
+                    {
+                        rectangleStart = new Rectangle(1, 1, MyInformation.Config.InvoiceWidth,
+                            MyInformation.Config.InvoiceWidth / 3);
+                        graphicsReceipt.DrawImage(logo, rectangleStart);
+                    }
 
                     shiftAdd += MyInformation.Config.InvoiceWidth / 2;
                 }
@@ -342,9 +345,9 @@ namespace RestaurantHome.Tools
 
                 rectangleStart = new Rectangle(1, 1 + shiftAdd, MyInformation.Config.InvoiceWidth / 2,
                     (_fontBodyHeight * 2) + 10);
-                graphicsReceipt.DrawString("Cashier: " + MyInformation.User.Username,
-                    new Font("Courier New", 9, FontStyle.Underline), Brushes.Black, rectangleStart,
-                    _stringFormatCenter);
+                using (var fontCashier = new Font("Courier New", 9, FontStyle.Underline))
+                    graphicsReceipt.DrawString("Cashier: " + MyInformation.User.Username,
+                        fontCashier, Brushes.Black, rectangleStart, _stringFormatCenter);
 
                 rectangleStart = new Rectangle(1 + (MyInformation.Config.InvoiceWidth / 2), 1 + shiftAdd,
                     MyInformation.Config.InvoiceWidth / 2, (_fontBodyHeight * 2) + 10);
