@@ -143,8 +143,9 @@ namespace RestaurantHome.Tools
 
                 byte[] bytes = File.ReadAllBytes(path);
                 // This mirrors BackupDb in reverse: decrypt first, then decompress. The key must
-                // be the same one that BackupDb uses. A .sql file is imported as it is.
-                if (!path.EndsWith(".sql", StringComparison.OrdinalIgnoreCase))
+                // be the same one that BackupDb uses. A .sql file is imported as it is, unless it
+                // holds binary bytes, as the .sql backups of earlier versions (encrypted) do.
+                if (!path.EndsWith(".sql", StringComparison.OrdinalIgnoreCase) || Array.IndexOf(bytes, (byte)0) >= 0)
                 {
                     bytes = CodeTecCodec.AES_Decrypt(bytes, "BACKUP_KEY_PLACEHOLDER");
                     bytes = CodeTecCodec.DecompressData(bytes);
