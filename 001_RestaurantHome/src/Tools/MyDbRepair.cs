@@ -73,34 +73,37 @@ namespace RestaurantHome.Tools
         {
             try
             {
-                using (_ctx = new Restaurant_POS_Entities())
+                // Like the one in CheckInvoiceGross, this context is disposed when the check ends.
+                _ctx = new Restaurant_POS_Entities();
+                var invoices = _ctx.invoices;
+
+                foreach (invoice inv in invoices)
                 {
-                    var invoices = _ctx.invoices;
+                    double total = 0;
 
-                    foreach (invoice inv in invoices)
-                    {
-                        double total = 0;
+                    double gross = inv.Gross;
+                    double disct = inv.Discount;
+                    double vat = inv.Vat;
+                    double others = inv.Others;
 
-                        double gross = inv.Gross;
-                        double disct = inv.Discount;
-                        double vat = inv.Vat;
-                        double others = inv.Others;
-
-                        // The inner bracket is the discount amount, so this is the discounted gross
-                        // minus Vat and Others; the final argument 3 is passed to SetDiscount as
-                        // given.
-                        total += (gross - (gross - gross.SetDiscount(disct, 3)) - vat - others);
-                        inv.Total = total;
-                    }
-
-                    _ctx.SaveChanges();
-                    return true;
+                    // The inner bracket is the discount amount, so this is the discounted gross
+                    // minus Vat and Others; the final argument 3 is passed to SetDiscount as
+                    // given.
+                    total += (gross - (gross - gross.SetDiscount(disct, 3)) - vat - others);
+                    inv.Total = total;
                 }
+
+                _ctx.SaveChanges();
+                return true;
             }
             catch (Exception ex)
             {
                 Msg.ShowErrorMessageWithLog(ex, true);
                 return false;
+            }
+            finally
+            {
+                _ctx?.Dispose();
             }
         }
         #endregion
