@@ -10,6 +10,8 @@ namespace RestaurantHome.Manage
             {
                 components.Dispose();
             }
+            if (disposing)
+                _ctx.Dispose();
             base.Dispose(disposing);
         }
 

@@ -34,7 +34,7 @@ namespace RestaurantHome.Manage
         private account _account;
         private bool _changeOccur;
         /// <summary>
-        /// Currency ID taken in ChangeRate as the currency combo's selected index plus one.
+        /// Currency ID taken in ChangeRate from the currency combo's selected currency.
         /// </summary>
         private int _curId;
         private bool _formShown;
@@ -43,7 +43,7 @@ namespace RestaurantHome.Manage
         private int _invoiceId;
         /// <summary>
         /// Reference number of the invoice: the next auto number when adding, the stored Ref when
-        /// editing. After the first save it is also used as the invoice ID.
+        /// editing.
         /// </summary>
         private int _nextRef;
         /// <summary>
@@ -150,9 +150,11 @@ namespace RestaurantHome.Manage
         {
             try
             {
-                FrmChooseItem frm = new FrmChooseItem();
-                frm.ChooseStock += FChooseStock;
-                frm.ShowDialog();
+                using (FrmChooseItem frm = new FrmChooseItem())
+                {
+                    frm.ChooseStock += FChooseStock;
+                    frm.ShowDialog();
+                }
             }
             catch (Exception ex) { Msg.ShowErrorMessageWithLog(ex); }
         }
@@ -385,7 +387,7 @@ namespace RestaurantHome.Manage
                     {
                         Date = _invoice.Date,
                         Edit_Date = DateTime.Now.Date,
-                        From_Value = _invoice.Total * rate1,
+                        From_Value = _invoice.Total,
                         To_Value = CodeTecNumbers.GetDoubleNumber(txtTotal.Text, 3),
                         Ref = _invoice.Ref + "",
                         Table_Number = 0,
@@ -453,7 +455,14 @@ namespace RestaurantHome.Manage
 
                         // A stored row flagged for deletion has its stock reversed by passing the
                         // negated quantity. The deletion is then logged, and the row is removed
-                        // from both the context and the grid.
+                        // from both the context and the grid. A row added and deleted during this
+                        // edit has no stored detail, so it is only dropped from the grid.
+                        if (stateId == 1 && detailId == -100)
+                        {
+                            dataGridView1.Rows.Remove(row);
+                            i--;
+                        }
+                        else
                         if (stateId == 1)
                         {
                             var invoiceDetail = _ctx.invoice_details.First(s => s.ID == detailId);
@@ -524,7 +533,9 @@ namespace RestaurantHome.Manage
                 _ctx.SaveChanges();
                 // A fresh context drops the tracked entities, so the reload below reads what the
                 // database now holds.
+                _ctx.Dispose();
                 _ctx = new Restaurant_POS_Entities();
+                _changeOccur = false;
 
                 Msg.ShowOkMessage();
 
@@ -533,10 +544,8 @@ namespace RestaurantHome.Manage
                     _state = 5;
                     if (string.IsNullOrEmpty(txtRef.Text.Trim()))
                         txtRef.Text = _nextRef + "";
-                    // The reload below finds the invoice by this value. It relies on the next auto
-                    // number matching the ID given to the inserted invoice.
-                    _invoiceId = _nextRef;
-                    _invoice.ID = _nextRef;
+                    // The reload below finds the invoice by the ID the database gave it.
+                    _invoiceId = _invoice.ID;
                 }
 
                 // Reloading replaces the grid rows with stored details. Every row then carries its
@@ -549,7 +558,17 @@ namespace RestaurantHome.Manage
                 GetOverallBalance();
             }
             catch (Exception ex)
-            { Msg.ShowErrorMessageWithLog(ex); }
+            {
+                // A failed add must not leave its invoice, details and stock changes pending in
+                // the context, or the next save would add them again.
+                if (_state == 3)
+                {
+                    _ctx.Dispose();
+                    _ctx = new Restaurant_POS_Entities();
+                    _invoice = new invoice { Shift_ID = 0 };
+                }
+                Msg.ShowErrorMessageWithLog(ex);
+            }
         }
 
         private void BtnUtilities_Click(object sender, EventArgs e)
@@ -775,9 +794,7 @@ namespace RestaurantHome.Manage
         {
             try
             {
-                int index = System.Convert.ToInt32(cbxCurrency.SelectedIndex);
-                // Relies on currency IDs equalling the combo index plus one.
-                var cur = MyInformation.Currencies.First(s => s.ID == (index + 1));
+                var cur = MyInformation.Currencies.First(s => s.ID == ((currency)cbxCurrency.SelectedItem).ID);
                 _curId = cur.ID;
                 lblRate1.Text = "Rate " + cur.Name;
                 if (withDetails)

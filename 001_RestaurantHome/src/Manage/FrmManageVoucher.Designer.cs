@@ -6,6 +6,8 @@ namespace RestaurantHome.Manage {
             if (disposing && (components != null)) {
                 components.Dispose();
             }
+            if (disposing)
+                _ctx?.Dispose();
             base.Dispose(disposing);
         }
 

@@ -53,7 +53,7 @@ namespace RestaurantHome.Manage {
         /// </summary>
         private void _Calculate_amount_lc() {
             var strAmount = txtAmount.Text.RemoveNoneDigitChars();
-            var dblRate = CodeTecNumbers.GetDoubleNumber(txtRate1.Text, 3);
+            var dblRate = CodeTecNumbers.GetDoubleNumber(txtRate1.Text, 10);
             var dblAmount = CodeTecNumbers.GetDoubleNumber(strAmount, 3);
             var dblAmountLc = dblAmount*dblRate;
             txtAmountLC.Text = CodeTecNumbers.SetCommas(dblAmountLc);
@@ -108,7 +108,7 @@ namespace RestaurantHome.Manage {
                     var h = new history {
                         Date = _currVoucher.Date,
                         Edit_Date = DateTime.Now.Date,
-                        From_Value = _currVoucher.Amount*dblRate1,
+                        From_Value = Math.Abs(_currVoucher.Amount),
                         To_Value = CodeTecNumbers.GetDoubleNumber(txtAmount.Text, 3),
                         Ref = _currVoucher.Ref.ToString(),
                         Table_Number = 0,
@@ -140,11 +140,11 @@ namespace RestaurantHome.Manage {
                 _ctx.SaveChanges();
 
                 // The context is replaced after saving, so later reads start from a new context.
+                _ctx.Dispose();
                 _ctx = new Restaurant_POS_Entities();
-                // For a new voucher, its ID is taken as one less than the next auto number, which
-                // assumes no other voucher was inserted in between.
+                // For a new voucher, its ID is the one the database gave it.
                 if (_currState == 3)
-                    _currVoucherId = MyConnection.GetNextAutoNb("vouchers") - 1;
+                    _currVoucherId = _currVoucher.ID;
 
                 var r = MyInformation.Msg.ShowQuestionMessage(Resources.msg_Saved + "\n\n" + Resources.msg_DoYouWantToPrint, MessageBoxButtons.YesNo);
                 if (r == DialogResult.Yes) {
@@ -203,10 +203,9 @@ namespace RestaurantHome.Manage {
 
         private void cbxCurrency_SelectedIndexChanged(object sender, EventArgs e) {
             try {
-                var index = Convert.ToInt32(cbxCurrency.SelectedIndex);
-                // This assumes currency IDs run from 1 in combo order. With SelectedIndex -1 there
-                // is no match, First throws, and the previous currency is kept.
-                var c = MyInformation.Currencies.First(s => s.ID == index + 1);
+                // With SelectedIndex -1 there is no selected currency, the lookup throws, and the
+                // previous currency is kept.
+                var c = MyInformation.Currencies.First(s => s.ID == ((currency)cbxCurrency.SelectedItem).ID);
                 lblRate1.Text = "Rate " + c.Name;
                 _currCurrency = new ClsCurrency {
                     id = c.ID,
