@@ -128,6 +128,19 @@ namespace RestaurantTests
         }
 
         [Fact]
+        public void StoredRowEditedThenDeletedReturnsItsStoredQuantity()
+        {
+            var item = NewItem("T-EDITDEL", "1");
+            SaveInvoice(3, Invoice.Sales, 2, -100, item, 5, 10);
+            var f = OpenInvoice(5, Invoice.Sales, 2, LastId("invoices"), 0);
+            Get<DataGridView>(f, "dataGridView1").Rows[0].Cells["colQuantity"].Value = 3;
+            Call(f, "bdgDelete_Click", null, EventArgs.Empty);
+            Get<Button>(f, "btnSave").PerformClick();
+            f.Close();
+            Assert.Equal(0, Stock(item));
+        }
+
+        [Fact]
         public void NewInvoiceSavedAgainAfterAFailedSaveMovesStockOnce()
         {
             var item = NewItem("T-RETRY", "1");

@@ -454,9 +454,10 @@ namespace RestaurantHome.Manage
                         if (extras == 1) @rowId = row.Index - 1;
 
                         // A stored row flagged for deletion has its stock reversed by passing the
-                        // negated quantity. The deletion is then logged, and the row is removed
-                        // from both the context and the grid. A row added and deleted during this
-                        // edit has no stored detail, so it is only dropped from the grid.
+                        // negated stored quantity, not one edited in the grid. The deletion is then
+                        // logged, and the row is removed from both the context and the grid. A row
+                        // added and deleted during this edit has no stored detail, so it is only
+                        // dropped from the grid.
                         if (stateId == 1 && detailId == -100)
                         {
                             dataGridView1.Rows.Remove(row);
@@ -466,6 +467,7 @@ namespace RestaurantHome.Manage
                         if (stateId == 1)
                         {
                             var invoiceDetail = _ctx.invoice_details.First(s => s.ID == detailId);
+                            qty = Math.Abs(invoiceDetail.CreditQty) > 0 ? invoiceDetail.CreditQty : invoiceDetail.DebitQty;
                             UpdateStock(itemId, -qty, _aid, price, rate1, portion, rate2, priceCur1, priceCur2);
                             var hs = new history
                             {
