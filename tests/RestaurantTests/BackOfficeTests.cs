@@ -68,6 +68,20 @@ namespace RestaurantTests
         }
 
         [Fact]
+        public void Settings_WithoutConfigRowClosesOnceShown()
+        {
+            DatabaseFixture.Scalar("CREATE TABLE config_keep AS SELECT * FROM config; DELETE FROM config");
+            try
+            {
+                using (var settings = new FrmSettings()) settings.ShowDialog();
+            }
+            finally
+            {
+                DatabaseFixture.Scalar("INSERT INTO config SELECT * FROM config_keep; DROP TABLE config_keep");
+            }
+        }
+
+        [Fact]
         public void Backup_RestoresDeletedRows()
         {
             var count = DatabaseFixture.Scalar("SELECT COUNT(*) FROM translations");

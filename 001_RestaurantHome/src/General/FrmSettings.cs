@@ -20,15 +20,17 @@ namespace RestaurantHome.General
             _ctx = new Restaurant_POS_Entities();
             _setting = _ctx.settings.FirstOrDefault();
             _config = _ctx.configs.FirstOrDefault();
-            // The handlers dereference both rows, so the form needs a settings row and a config
-            // row to work.
-            if (_setting == null || _config == null) Close();
         }
 
         private void BtnBrowse_Click(object sender, EventArgs e)
         {
             if (dlgPicture.ShowDialog() == DialogResult.OK)
-                imgLogo.Image = new Bitmap(dlgPicture.FileName);
+            {
+                // A copy leaves the file unlocked; the replaced image is released.
+                var old = imgLogo.Image;
+                using (var bmp = new Bitmap(dlgPicture.FileName)) imgLogo.Image = new Bitmap(bmp);
+                old?.Dispose();
+            }
         }
 
         private void BtnClear_Click(object sender, EventArgs e)
@@ -130,8 +132,11 @@ namespace RestaurantHome.General
 
         private void FrmSettings_Load(object sender, EventArgs e)
         {
-            dlgPicture.Filter = "JPEG Files (*.jpg,*.jpeg,*.gif,*.bmp,*.png)|*.jpg;*.gif;*.bmp;*.png;|\r\n" +
-                                    "JPEG Files (*.jpg,*.jpeg)|*.jpg|\r\n" +
+            // The handlers dereference both rows, so the form needs a settings row and a config
+            // row to work. It closes once shown: a close before that would dispose it.
+            if (_setting == null || _config == null) { Close(); return; }
+            dlgPicture.Filter = "JPEG Files (*.jpg,*.jpeg,*.gif,*.bmp,*.png)|*.jpg;*.jpeg;*.gif;*.bmp;*.png;|\r\n" +
+                                    "JPEG Files (*.jpg,*.jpeg)|*.jpg;*.jpeg|\r\n" +
                                     "GIF Files (*.gif)|*.gif|\r\n" +
                                     "Bitmap Files (*.bmp)|*.bmp|\r\n" +
                                     "PNG Files (*.png)|*.png";
