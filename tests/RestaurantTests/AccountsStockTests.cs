@@ -65,6 +65,20 @@ namespace RestaurantTests
         }
 
         [Fact]
+        public void UpdatePriceRateSetsCostFromSecondCurrencyCost()
+        {
+            var items = new[] { new RestaurantHome.Data.view_stock { Cost_Price = 2, CostCur2 = 0.5 }, new RestaurantHome.Data.view_stock { Cost_Price = 3 } }.ToList();
+            Dialogs.Answer(DialogResult.OK);
+            var frm = new RestaurantHome.Others.FrmUpdatePrice(items);
+            Call(frm, "FrmUpdatePrice_Load");
+            ((ComboBox)Field(frm, "cbxType")).SelectedIndex = 3;
+            ((ComboBox)Field(frm, "cbxOperator")).SelectedIndex = 3;
+            ((TextBox)Field(frm, "txtNewValue")).Text = "1500";
+            Call(frm, "BtnView_Click");
+            Assert.Equal(new[] { 750d, 3d }, items.Select(i => i.Cost_Price));
+        }
+
+        [Fact]
         public void CheckStockRecomputesQuantityFromInvoiceLines()
         {
             DatabaseFixture.Scalar(@"INSERT INTO stock (Barcode, Description, Pack, Quantity) VALUES ('AS-Q1', 'Rice', '2', 99);

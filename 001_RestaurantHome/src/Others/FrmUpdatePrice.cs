@@ -164,10 +164,12 @@ private DataGridViewTextBoxColumn colPriceCur2;
                             viewStock.Sale_Price3 = pm;
                             break;
                         case 3:
-                            // For cost, every operator other than 0, including "% over cost" and
-                            // the rate entry, applies SetVat to the current cost.
+                            // For cost, "%" and "% over cost" apply SetVat to the current cost. The
+                            // rate entry converts CostCur2 as the prices convert PriceCur2.
                             viewStock.Cost_Price = cbxOperator.SelectedIndex == 0
                                                        ? ElveVoFunctions.RoundNumber(newValue, round, '.')
+                                                       : cbxOperator.SelectedIndex == 3
+                                                       ? (viewStock.CostCur2 == 0 ? viewStock.Cost_Price : ElveVoFunctions.RoundNumber(viewStock.CostCur2 * newValue, round, '.'))
                                                        : ElveVoFunctions.RoundNumber(
                                                            ElveVoNumbers.SetVat(viewStock.Cost_Price, newValue, 3),
                                                            round, '.');
@@ -244,6 +246,16 @@ private DataGridViewTextBoxColumn colPriceCur2;
             lblNewValue.Text = cbxOperator.SelectedIndex == 3
                                    ? @"Rate " + MyInformation.Currencies[1].Name
                                    : @"New Value";
+        }
+
+        /// <summary>
+        /// Its caller shows the form as a dialog and never disposes it, so the context is released
+        /// when the form closes.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            _ctx.Dispose();
+            base.OnFormClosed(e);
         }
 
         protected override void Dispose(bool disposing)
