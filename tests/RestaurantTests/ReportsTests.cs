@@ -58,6 +58,26 @@ namespace RestaurantTests
         }
 
         [Fact]
+        public void AllInvoicesPrintGoesOnToMorePagesWhenRowsDoNotFit()
+        {
+            DatabaseFixture.Scalar("INSERT INTO invoices (Ref, Transaction_Type, Date, Account_ID, Currency_ID, Total, User, Closed_Day, Customer_Paid_Amount, Customer_Remaining_Amount) VALUES (950, 1, '2001-06-01', 2, 1, 40, 'admin', 0, 0, 0); " +
+                "INSERT INTO invoice_details (Invoice_ID, Ref, Transaction_Type, Date, Item_ID, Barcode, Description, CreditQty, DebitQty, Currency_ID, Currency_Rate, Cost_Price_LC, Total, Account_ID, User) " +
+                "SELECT LAST_INSERT_ID(), 950, 1, '2001-06-01', NULL, CONCAT('pg', seq), 'Line', 1, 0, 1, 1, 1, 1, 2, 'admin' FROM seq_1_to_40");
+            using (var form = new RptAllInvoices(MyInformation.Transactions))
+            using (var bitmap = new System.Drawing.Bitmap(300, 400))
+            using (var graphics = System.Drawing.Graphics.FromImage(bitmap))
+            {
+                Show(form, new DateTime(2001, 6, 1));
+                var page = new System.Drawing.Rectangle(0, 0, 300, 400);
+                var pages = 0;
+                System.Drawing.Printing.PrintPageEventArgs args;
+                do form.__Create_receipt(null, args = new System.Drawing.Printing.PrintPageEventArgs(graphics, page, page, null));
+                while (++pages < 10 && args.HasMorePages);
+                Assert.InRange(pages, 2, 9);
+            }
+        }
+
+        [Fact]
         public void AlertsTabsListOnlyTheRowsThatFitThem()
         {
             DatabaseFixture.Scalar("INSERT INTO stock (Barcode, Description, Quantity, MinQty, Cost_Price, Sale_Price) VALUES ('alLow', 'Low', 1, 5, 2, 4), ('alCheap', 'Cheap', 9, 5, 6, 3), ('alFine', 'Fine', 9, 5, 2, 4)");

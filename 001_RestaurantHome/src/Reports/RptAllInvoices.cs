@@ -22,6 +22,7 @@ namespace RestaurantHome.Reports
 
         private readonly Restaurant_POS_Entities _ctx = new Restaurant_POS_Entities();
         double _total;
+        int _printedRows;
 
         private Panel pnlHeader;
         private TableLayoutPanel tableLayoutPanel1;
@@ -68,17 +69,17 @@ namespace RestaurantHome.Reports
         }
 
         /// <summary>
-        /// PrintPage handler that draws the whole summary on one page; y + lin is the running
-        /// vertical position.
+        /// PrintPage handler that draws the summary page by page; y + lin is the running vertical
+        /// position and _printedRows the rows that earlier pages printed.
         /// </summary>
         public void __Create_receipt(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             Graphics graphic = e.Graphics;
-            Font font = new Font("Courier New", 8, FontStyle.Bold);
+            using Font font = new Font("Courier New", 8, FontStyle.Bold);
             int fontHeight = (int)font.GetHeight();
 
 
-            Font font2 = new Font("Courier New", 13, FontStyle.Bold);
+            using Font font2 = new Font("Courier New", 13, FontStyle.Bold);
             int title = (int)font2.GetHeight();
 
 
@@ -91,7 +92,7 @@ namespace RestaurantHome.Reports
             int y = 10;
             int lin = 20;
 
-            StringFormat drawFormat = new StringFormat();
+            using StringFormat drawFormat = new StringFormat();
             drawFormat.Alignment = StringAlignment.Center;
             drawFormat.LineAlignment = StringAlignment.Center;
 
@@ -146,10 +147,20 @@ namespace RestaurantHome.Reports
             string user = "";
             int TypTx = 0;
             double dblTotal = 0;
+            int row = 0;
             foreach (var i in allofmyitem)
             {
+                // Rows printed on earlier pages count in the total only. A row goes to the next
+                // page unless a cashier and a type header, the row and the total fit below it.
+                if (row++ < _printedRows) { dblTotal += i.Total; continue; }
+                if (y + lin + 5 * fontHeight + 35 > e.Graphics.VisibleClipBounds.Bottom)
+                {
+                    _printedRows = row - 1;
+                    e.HasMorePages = true;
+                    return;
+                }
                 // Rows are ordered by User, then by type, so each cashier and each type forms one
-                // contiguous block with a single header.
+                // contiguous block with a single header on each page.
                 if (i.User != user)
                 {
                     // Resetting the type makes the first type under a new cashier print its header
@@ -189,6 +200,7 @@ namespace RestaurantHome.Reports
             rectBase = new Rectangle(x, y + lin, width, fontHeight + 10);
 
             graphic.DrawString(MyTools.SetLcCurrencyFormat(dblTotal), font, Brushes.Black, rectBase, drawFormat);
+            _printedRows = 0;
 
         }
 
@@ -397,6 +409,7 @@ namespace RestaurantHome.Reports
             {
                 components.Dispose();
             }
+            if (disposing) _ctx.Dispose();
             base.Dispose(disposing);
         }
 
