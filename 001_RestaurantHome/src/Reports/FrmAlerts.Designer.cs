@@ -66,6 +66,7 @@ namespace RestaurantHome.Reports {
         
         private void LoadData(bool withDate=true) {
             try {
+                this._ctx?.Dispose();
                 this._ctx = new RestaurantHome.Data.Restaurant_POS_Entities();
                 var stocks = this._ctx.view_stock.Where((s)=> (s.Quantity < s.MinQty)).ToList();
                 this.viewstockBindingSource.DataSource = stocks;
@@ -121,6 +122,7 @@ namespace RestaurantHome.Reports {
             if ((disposing && (this.components != null))) {
                 this.components.Dispose();
             }
+            if (disposing) this._ctx?.Dispose();
             base.Dispose(disposing);
         }
         

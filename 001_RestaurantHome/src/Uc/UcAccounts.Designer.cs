@@ -10,6 +10,7 @@ namespace RestaurantHome.Uc
             {
                 components.Dispose();
             }
+            if (disposing) _ctx?.Dispose();
             base.Dispose(disposing);
         }
 

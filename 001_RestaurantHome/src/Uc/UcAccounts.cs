@@ -141,6 +141,7 @@ namespace RestaurantHome.Uc
             {
                 // Each reload replaces the context, so later deletes work against the entities of
                 // the latest load.
+                _ctx?.Dispose();
                 _ctx = new Restaurant_POS_Entities();
                 var accounts = _accountType == MyTypes.AccountType.All
                     ? _ctx.accounts.ToList()
@@ -242,7 +243,7 @@ namespace RestaurantHome.Uc
                 mnUpdate.Enabled = btnUpdate.Enabled = MyTools.HavePrivilege(403);
             }
 
-            txtSearch.WaterMarkText += " " + Text;
+            if (!txtSearch.WaterMarkText.EndsWith(" " + Text)) txtSearch.WaterMarkText += " " + Text;
         }
     }
 }
