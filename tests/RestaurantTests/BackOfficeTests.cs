@@ -119,10 +119,15 @@ namespace RestaurantTests
             {
                 var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
                 if (form == null) return;
-                timer.Dispose();
                 var dialog = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                var button = FileField<Button>(dialog, "openSaveButton");
+                if (!button.CanSelect) return; // PerformClick does nothing until the dialog is shown
+                timer.Dispose();
+                // The dialog opens in the folder it last used, or in the desktop where that is gone; go to the file's folder first.
+                var view = FileField<object>(dialog, "mwfFileView");
+                view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) }).Invoke(view, new object[] { null, Path.GetDirectoryName(path) });
                 FileField<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                FileField<Button>(dialog, "openSaveButton").PerformClick();
+                button.PerformClick();
             };
             timer.Start();
         }

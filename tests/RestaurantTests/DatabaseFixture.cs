@@ -54,7 +54,7 @@ namespace RestaurantTests
             _timer = new Timer { Interval = 50 };
             _timer.Tick += (s, e) =>
             {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
                 {
                     Shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box));
                     box.DialogResult = result;

@@ -57,7 +57,7 @@ namespace RestaurantTests
                 typer.Tick += (s, e) =>
                 {
                     var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.AcceptButton != null && f.Controls.OfType<TextBox>().Any());
-                    if (box == null || answers.Count == 0) return;
+                    if (box == null || answers.Count == 0 || !((Control)box.AcceptButton).CanSelect) return;
                     box.Controls.OfType<TextBox>().First().Text = answers[0];
                     answers.RemoveAt(0);
                     box.AcceptButton.PerformClick();
