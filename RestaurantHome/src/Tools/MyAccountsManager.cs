@@ -37,11 +37,11 @@ namespace RestaurantHome.Tools {
 
         public static double GetInvoicePaidAmount(int invoiceRef) {
             _ctx = new Restaurant_POS_Entities();
-            var paid = (double)0;
+            var paid = 0d;
             try {
                 // Vouchers are matched by Ref to the invoice reference number, not by invoice ID.
-                var amounts = _ctx.vouchers.Where(s => s.Ref == invoiceRef).ToList();
-                foreach (var voucher in amounts) {
+                var vouchers = _ctx.vouchers.Where(s => s.Ref == invoiceRef).ToList();
+                foreach (var voucher in vouchers) {
                     var rate = voucher.Currency_Rate;
                     var amount = voucher.Amount;
                     paid += (amount * rate);
@@ -61,7 +61,7 @@ namespace RestaurantHome.Tools {
 
         public static double GetInvoicesTotalInLbp(int accountId) {
             _ctx = new Restaurant_POS_Entities();
-            var total = (double)0;
+            var total = 0d;
             try {
                 // Every invoice for the account is loaded into memory and summed on the client.
                 var invoices = _ctx.invoices.Where(s => s.Account_ID == accountId).ToList();
@@ -100,7 +100,7 @@ namespace RestaurantHome.Tools {
 
         public static double GetVouchersInLbp(int accountId) {
             _ctx = new Restaurant_POS_Entities();
-            var total = (double)0;
+            var total = 0d;
             try {
                 var vouchers = _ctx.vouchers.Where(s => s.Account_ID == accountId).ToList();
                 foreach (var item in vouchers) {

@@ -48,9 +48,9 @@ namespace RestaurantHome.Tools
                         path = dialog.FileName;
                 }
                 else if (withCurrentDate)
-                    path = Path(true, "");
+                    path = BackupFilePath(true, "");
                 else if (useOtherFileName)
-                    path = Path(false, fileName);
+                    path = BackupFilePath(false, fileName);
 
                 // The dialog was cancelled, or no path option was chosen. Nothing is written and
                 // no progress form is shown.
@@ -129,7 +129,7 @@ namespace RestaurantHome.Tools
                         path = dialog.FileName;
                 }
                 else if (useOtherFileName) // for custom backup
-                    path = Path(false, fileName);
+                    path = BackupFilePath(false, fileName);
 
                 // When the dialog is cancelled, this returns false without the packet-size prompt
                 // that a failed import shows.
@@ -167,13 +167,12 @@ namespace RestaurantHome.Tools
             catch (Exception ex)
             {
                 MyInformation.Msg.ShowErrorMessageWithLog(ex, false);
-                DialogResult v = MyInformation.Msg.ShowQuestionMessage("Error. Try to increase packet size to 128 MB?" + ex.Message, MessageBoxButtons.YesNo);
-                if (v == DialogResult.Yes)
+                DialogResult answer = MyInformation.Msg.ShowQuestionMessage("Error. Try to increase packet size to 128 MB?" + ex.Message, MessageBoxButtons.YesNo);
+                if (answer == DialogResult.Yes)
                 {
                     // A GLOBAL setting applies to the whole server and only affects connections
                     // opened after it runs. That is why the user is asked to import again.
-                    string s = "SET GLOBAL max_allowed_packet=1073741824;";
-                    MyConnection.Execute_Query(MyConnection.Connection(true), s);
+                    MyConnection.Execute_Query(MyConnection.Connection(true), "SET GLOBAL max_allowed_packet=1073741824;");
                     MyInformation.Msg.ShowWarningMessage("Try to import another time!!");
                 }
                 return false;
@@ -191,7 +190,7 @@ namespace RestaurantHome.Tools
         /// <param name="withCurrentDate">Use current date for backup. File name is current date.</param>
         /// <param name="fileName">File name</param>
         /// <returns>Path</returns>
-        private static string Path(bool withCurrentDate, string fileName)
+        private static string BackupFilePath(bool withCurrentDate, string fileName)
         {
             string path = DefaultBackupDirectory + "\\";
             if (withCurrentDate)

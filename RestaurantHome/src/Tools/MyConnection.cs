@@ -42,11 +42,11 @@ namespace RestaurantHome.Tools
                     var query = @"SELECT AUTO_INCREMENT FROM INFORMATION_SCHEMA.TABLES
                             WHERE TABLE_SCHEMA = @schema AND TABLE_NAME = @table";
 
-                    List<int> r = context.Database.SqlQuery<int>(query,
+                    List<int> autoIncrements = context.Database.SqlQuery<int>(query,
                         new MySqlParameter("@schema", Database),
                         new MySqlParameter("@table", tableName ?? string.Empty)).ToList();
 
-                    return r.FirstOrDefault();
+                    return autoIncrements.FirstOrDefault();
                 }
             }
             catch

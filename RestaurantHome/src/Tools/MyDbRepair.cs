@@ -32,15 +32,15 @@ namespace RestaurantHome.Tools
                 {
                     // Both tables are loaded fully into memory, then each invoice scans every
                     // detail row, so work grows with invoices times details.
-                    var db = _ctx.invoices.ToList();
-                    var ds = _ctx.invoice_details.ToList();
+                    var invoices = _ctx.invoices.ToList();
+                    var details = _ctx.invoice_details.ToList();
 
-                    foreach (invoice inv in db)
+                    foreach (invoice inv in invoices)
                     {
                         // An invoice with no detail rows ends with Gross 0.
                         double gross = 0;
 
-                        foreach (invoice_details det in ds)
+                        foreach (invoice_details det in details)
                         {
                             if (det.Invoice_ID != inv.ID) continue;
                             gross += det.Total;
@@ -64,7 +64,7 @@ namespace RestaurantHome.Tools
         }
         #endregion
 
-        #region MyRegion
+        #region CheckInvoiceTotal
         /// <summary>
         /// Recomputes every invoice's Total from Gross, Discount, Vat and Others; run after
         /// CheckInvoiceGross so Gross is current.
@@ -79,18 +79,15 @@ namespace RestaurantHome.Tools
 
                 foreach (invoice inv in invoices)
                 {
-                    double total = 0;
-
                     double gross = inv.Gross;
-                    double disct = inv.Discount;
+                    double discount = inv.Discount;
                     double vat = inv.Vat;
                     double others = inv.Others;
 
                     // The inner bracket is the discount amount, so this is the discounted gross
                     // minus Vat and Others; the final argument 3 is passed to SetDiscount as
                     // given.
-                    total += (gross - (gross - gross.SetDiscount(disct, 3)) - vat - others);
-                    inv.Total = total;
+                    inv.Total = gross - (gross - gross.SetDiscount(discount, 3)) - vat - others;
                 }
 
                 _ctx.SaveChanges();

@@ -12,7 +12,7 @@ namespace RestaurantHome.Tools
     public class MyIniFile
     {
         private readonly string _path;
-        private readonly string _exe = Application.ProductName;
+        private readonly string _defaultSection = Application.ProductName;
 
         public MyIniFile(string iniPath)
         {
@@ -21,14 +21,14 @@ namespace RestaurantHome.Tools
 
         public string Read(string key, string section = null)
         {
-            var lines = ReadSection(section ?? _exe, out _, out _);
+            var lines = ReadSection(section ?? _defaultSection, out _, out _);
             var line = lines.LastOrDefault(l => KeyOf(l) == key);
             return line == null ? "" : line.Substring(line.IndexOf('=') + 1);
         }
 
         public void Write(string key, string value, string section = null)
         {
-            section = section ?? _exe;
+            section = section ?? _defaultSection;
             var all = File.Exists(_path) ? File.ReadAllLines(_path).ToList() : new List<string>();
             ReadSection(section, out var start, out var end, all);
             var index = all.FindIndex(start, end - start, l => KeyOf(l) == key);
@@ -44,7 +44,7 @@ namespace RestaurantHome.Tools
 
         public bool KeyExists(string key, string section = null)
         {
-            return ReadSection(section ?? _exe, out _, out _).Any(l => KeyOf(l) == key);
+            return ReadSection(section ?? _defaultSection, out _, out _).Any(l => KeyOf(l) == key);
         }
 
         /// <summary>

@@ -105,7 +105,6 @@ namespace RestaurantHome.Tools
                     rectangleStart, _stringFormatCenter);
                 shiftAdd += _fontBodyHeight + 15;
 
-                var oh = query.ToList();
                 // Loads every invoice_details row, not only those of the selected invoices. The
                 // join below keeps only the rows that match.
                 var invoicedetails = _ctx.invoice_details.ToList();
@@ -127,17 +126,17 @@ namespace RestaurantHome.Tools
                     _fontBodyHeight);
                 graphicsReceipt.DrawString(Properties.Resources.msg_Price, _fontBody, Brushes.Black, rectangleStart, _stringFormatRight);
 
-                shiftAdd += (((_fontBodyHeight) + 5));
+                shiftAdd += _fontBodyHeight + 5;
 
-                foreach (var itm in oh)
+                foreach (var itm in query)
                 {
-                    var payment_total = itm.Total;
+                    var total = itm.Total;
                     var gross = itm.Gross;
                     var serv = itm.Others;
                     // Discount is recovered from stored amounts: gross plus others minus what was
                     // charged. Example: Gross 100, Others 10, Total 95 gives 15. Others is added
                     // back here, so it is not counted as a discount.
-                    var dis = gross - payment_total + serv;
+                    var dis = gross - total + serv;
                     sumdisc += dis;
                     sumserv += serv;
                 }
@@ -146,8 +145,8 @@ namespace RestaurantHome.Tools
                 // item totals, though they still count in the discount and others sums. Groups are
                 // ordered by user, then by type, then by description. The cashier and type headers
                 // below depend on this order.
-                var thisdata =
-                from p1 in oh
+                var itemGroups =
+                from p1 in query
                     join p2 in invoicedetails on p1.ID equals p2.Invoice_ID
                     group new { p1, p2 } by new { p1.User, p1.Transaction_Type, p2.Description }
                     into g
@@ -162,17 +161,17 @@ namespace RestaurantHome.Tools
                         tranx = g.Key.Transaction_Type
                     };
 
-                var thisEnumerable = thisdata.ToList();
-                if (thisEnumerable.Any())
+                var itemTotals = itemGroups.ToList();
+                if (itemTotals.Any())
                 {
-                    string cash = "";
+                    string cashier = "";
                     var tranx = 0;
-                    foreach (var item in thisEnumerable)
+                    foreach (var item in itemTotals)
                     {
                         totalsum += item.total;
                         // A cashier header is drawn each time the user changes. This relies on the
                         // ordering above, so that all rows for one cashier come together.
-                        if (item.cashier != cash)
+                        if (item.cashier != cashier)
                         {
                             // The type is reset so that the first type under a new cashier always
                             // gets its own header, even when it matches the previous cashier's
@@ -183,7 +182,7 @@ namespace RestaurantHome.Tools
                                 rectangleStart, _stringFormatCenter);
                             graphicsReceipt.DrawRectangle(Pens.Black, rectangleStart);
                             shiftAdd += _fontBodyHeight + 20;
-                            cash = item.cashier;
+                            cashier = item.cashier;
                         }
 
                         // A null transaction type is treated as 0 when it is stored. A group with
@@ -217,7 +216,7 @@ namespace RestaurantHome.Tools
                         graphicsReceipt.DrawString(item.total.SetCommas(2), _fontBody, Brushes.Black, rectangleStart,
                             _stringFormatRight);
 
-                        shiftAdd += (((_fontBodyHeight) + 5));
+                        shiftAdd += _fontBodyHeight + 5;
                     }
                 }
 
@@ -426,7 +425,7 @@ namespace RestaurantHome.Tools
                     MyInformation.Config.InvoiceWidth / 4, _fontBodyHeight);
                 graphicsReceipt.DrawString(Properties.Resources.msg_Total, _fontBody, Brushes.Black,
                     rectangleStart, _stringFormatRight);
-                shiftAdd += (((_fontBodyHeight) + 5));
+                shiftAdd += _fontBodyHeight + 5;
 
                 graphicsReceipt.DrawLine(Pens.Black, new Point(1, 1 + shiftAdd),
                     new Point(1 + MyInformation.Config.InvoiceWidth, 1 + shiftAdd));
@@ -475,7 +474,7 @@ namespace RestaurantHome.Tools
                     // the right edge stays the same.
                     rectangleStart = new Rectangle(1 + (MyInformation.Config.InvoiceWidth * 5 / 8), 1 + shiftAdd,
                         MyInformation.Config.InvoiceWidth * 3 / 8, _fontBodyHeight);
-                    graphicsReceipt.DrawString(Convert.ToDouble(payEvent.DeliveryAmount).SetCommas(0), _fontBody,
+                    graphicsReceipt.DrawString(payEvent.DeliveryAmount.SetCommas(0), _fontBody,
                         Brushes.Black, rectangleStart, _stringFormatRight);
 
                     shiftAdd += _fontBodyHeight;
@@ -657,7 +656,7 @@ namespace RestaurantHome.Tools
                 graphicsReceipt.DrawString(Properties.Resources.msg_Description, _fontBody, Brushes.Black, rectangleStart,
                     _stringFormatLeft);
 
-                shiftAdd += (((_fontBodyHeight) + 5));
+                shiftAdd += _fontBodyHeight + 5;
 
                 graphicsReceipt.DrawLine(Pens.Black, new Point(1, 1 + shiftAdd),
                     new Point(1 + MyInformation.Config.InvoiceWidth, 1 + shiftAdd));

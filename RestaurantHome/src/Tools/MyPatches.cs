@@ -42,12 +42,12 @@ namespace RestaurantHome.Tools {
         public static bool RunQuery ( string query ) {
             // A fresh context per call, so one failed statement does not leave state in a shared
             // context.
-            using ( Restaurant_POS_Entities _ctx = new Restaurant_POS_Entities() )
+            using ( Restaurant_POS_Entities ctx = new Restaurant_POS_Entities() )
             using ( var scope = new TransactionScope() ) {
                 try {
                     // The whole string goes to MySQL in one command, so several ALTER statements
                     // separated by semicolons can run together.
-                    _ctx.Database.ExecuteSqlCommand(query);
+                    ctx.Database.ExecuteSqlCommand(query);
                     // The scope only commits when the command returns; on an exception it is
                     // disposed without Complete and rolled back.
                     scope.Complete();
