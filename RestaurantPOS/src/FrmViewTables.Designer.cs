@@ -101,7 +101,7 @@ namespace RestaurantPOS
             this.btnLogout.Image = global::RestaurantPOS.Properties.Resources.img_Logout;
             this.btnLogout.Name = "btnLogout";
             this.btnLogout.UseVisualStyleBackColor = false;
-            this.btnLogout.Click += new System.EventHandler(this.btnClose_Click);
+            this.btnLogout.Click += new System.EventHandler(this.btnLogout_Click);
             // 
             // lblCashier
             // 

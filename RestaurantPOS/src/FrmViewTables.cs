@@ -21,8 +21,8 @@ namespace RestaurantPOS
         private Restaurant_POS_Entities _ctx;
         int _tablesCount;
         int _limit;
-        int _currentCount = 0;
-        double _allPageCount;
+        int _currentPage = 0;
+        double _pageCount;
         private int _width;
         private int _height;
         private int _rowsCount = 5, _columnsCount = 5;
@@ -49,12 +49,12 @@ namespace RestaurantPOS
 
         private void btnBack_Click(object sender, EventArgs e)
         {
-            if (_currentCount == 0) return;
-            _currentCount--;
+            if (_currentPage == 0) return;
+            _currentPage--;
             LoadTables();
         }
 
-        private void btnClose_Click(object sender, EventArgs e)
+        private void btnLogout_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.Cancel;
         }
@@ -70,8 +70,8 @@ namespace RestaurantPOS
                     if (!tb.Text.Equals((DateTime.Now.Year + DateTime.Now.Day).ToString())) return;
                 }
 
-                var numbr = Interaction.InputBox("Enter table number", "", "", -1, -1);
-                var tableNb = ElveVoNumbers.GetIntegerNumber(numbr.Trim(), false);
+                var tableNumberText = Interaction.InputBox("Enter table number", "", "", -1, -1);
+                var tableNb = ElveVoNumbers.GetIntegerNumber(tableNumberText.Trim(), false);
                 _ctx?.Dispose();
                 using (_ctx = new Restaurant_POS_Entities())
                 {
@@ -105,7 +105,7 @@ namespace RestaurantPOS
                         Ref = invoice.Ref.ToString(),
                         Table_Number = table.Table_Number,
                         Tranx_Type = MyClasses.ClsTransaction.GetName(MyTransactions.Invoice.Pos),
-                        Type = "Delete Invoice",
+                        Type = MyTypes.History.DeleteInvoice,
                         User = MyInformation.User.Username,
                         Item = "Delete Order"
                     };
@@ -114,7 +114,7 @@ namespace RestaurantPOS
                     _ctx.invoices.Remove(invoice);
                     _ctx.table_orders.Remove(order);
 
-                    table.Status = 1;
+                    table.Status = MyTypes.TableStatus.Closed;
                     _ctx.tables.Attach(table);
                     _ctx.Entry(table).Property(t => t.Status).IsModified = true;
 
@@ -147,8 +147,8 @@ namespace RestaurantPOS
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            if (_currentCount + 1 >= _allPageCount) return;
-            _currentCount++;
+            if (_currentPage + 1 >= _pageCount) return;
+            _currentPage++;
             LoadTables();
         }
 
@@ -174,7 +174,7 @@ namespace RestaurantPOS
             _ctx = new Restaurant_POS_Entities();
 
             var login = _ctx.user_login.First(u => u.ID == MyInformation.User.ID);
-            if (!login.Privileges.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList().Exists(s => s == 802))
+            if (!login.Privileges.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList().Exists(s => s == MyPrivileges.Transactions.Pos))
             {
                 MyInformation.Msg.ShowHandMessage(RestaurantHome.Properties.Resources.msg_NoPrivilege);
                 return;
@@ -203,7 +203,7 @@ namespace RestaurantPOS
                 _columnsCount = Properties.Settings.Default.Table_Columns;
                 _limit = _rowsCount * _columnsCount;
                 _tablesCount = _ctx.tables.Count(s => s.Table_Number != MyStaticRecords.NoTablePos);
-                _allPageCount = Math.Ceiling(Convert.ToDouble(_tablesCount) / _limit);
+                _pageCount = Math.Ceiling(Convert.ToDouble(_tablesCount) / _limit);
 
                 if (_tablesCount > _limit)
                 {
@@ -219,13 +219,13 @@ namespace RestaurantPOS
                 _height = flwTables.Height / _rowsCount - _rowsCount * 3;
 
                 pnlTakeAway.Controls.Clear();
-                var take = _ctx.tables.FirstOrDefault(s => s.Table_Number == MyStaticRecords.NoTablePos);
-                if (take != null)
+                var takeAway = _ctx.tables.FirstOrDefault(s => s.Table_Number == MyStaticRecords.NoTablePos);
+                if (takeAway != null)
                 {
                     var btn = new Button
                                   {
-                                      Name = take.Table_Number.ToString(),
-                                      Tag = take,
+                                      Name = takeAway.Table_Number.ToString(),
+                                      Tag = takeAway,
                                       Width = _width,
                                       Height = _height,
                                       Margin =  new Padding(5),
@@ -238,7 +238,7 @@ namespace RestaurantPOS
                     btn.Click += ListenerButtonClick;
                     pnlTakeAway.Controls.Add(btn);
                 }
-                var tables = _ctx.tables.OrderBy(s => s.Table_Number).Where(s => s.Table_Number != MyStaticRecords.NoTablePos).Skip(_currentCount * (_limit)).Take(_limit).ToList();
+                var tables = _ctx.tables.OrderBy(s => s.Table_Number).Where(s => s.Table_Number != MyStaticRecords.NoTablePos).Skip(_currentPage * _limit).Take(_limit).ToList();
 
                 foreach (var item in tables)
                 {
@@ -256,9 +256,9 @@ namespace RestaurantPOS
                                       Font = new Font("Times New Roman", 12, FontStyle.Bold)
                                   };
 
-                    if (item.Status == 0) btn.BackColor = Color.Red;
-                    else if (item.Status == 1) btn.BackColor = Color.LightGreen;
-                    else if (item.Status == 2) btn.BackColor = Color.DimGray;
+                    if (item.Status == MyTypes.TableStatus.Opened) btn.BackColor = Color.Red;
+                    else if (item.Status == MyTypes.TableStatus.Closed) btn.BackColor = Color.LightGreen;
+                    else if (item.Status == MyTypes.TableStatus.Reserved) btn.BackColor = Color.DimGray;
                     else btn.BackColor = Color.LightYellow;
 
                     btn.Click += ListenerButtonClick;

@@ -109,7 +109,7 @@ namespace RestaurantPOS
             this.kpdPayment.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.kpdPayment.Name = "kpdPayment";
             this.kpdPayment.UseVisualStyleBackColor = false;
-            this.kpdPayment.Click += new System.EventHandler(this.btnKeypad2_Click);
+            this.kpdPayment.Click += new System.EventHandler(this.kpdPayment_Click);
             // 
             // lbltotal
             // 
@@ -156,7 +156,7 @@ namespace RestaurantPOS
             this.kpdDiscount.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.kpdDiscount.Name = "kpdDiscount";
             this.kpdDiscount.UseVisualStyleBackColor = false;
-            this.kpdDiscount.Click += new System.EventHandler(this.btnKeypad1_Click);
+            this.kpdDiscount.Click += new System.EventHandler(this.kpdDiscount_Click);
             // 
             // btnPay
             // 

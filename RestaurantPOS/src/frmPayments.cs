@@ -68,7 +68,7 @@ namespace RestaurantPOS
             _Calculate();
         }
 
-        private void _keypad1_KeypadNumber(object sender, KeypadEventArgs e)
+        private void DiscountKeypad_KeypadNumber(object sender, KeypadEventArgs e)
         {
             if (e.KeypadNumberSuccess)
             {
@@ -76,7 +76,7 @@ namespace RestaurantPOS
             }
         }
 
-        private void _keypad2_KeypadNumber(object sender, KeypadEventArgs e)
+        private void CashTenderedKeypad_KeypadNumber(object sender, KeypadEventArgs e)
         {
             if (e.KeypadNumberSuccess)
             {
@@ -127,28 +127,28 @@ namespace RestaurantPOS
         private void btnChoose_Click(object sender, EventArgs e)
         {
             using (var choose =
-                new RestaurantHome.Lists.FrmChooseAccount(MyTypes.AccountType.Customers, 2))
+                new RestaurantHome.Lists.FrmChooseAccount(MyTypes.AccountType.Customers, MyTypes.State.Choose))
             {
                 choose.ChooseAccount += F_ChooseAccount;
                 choose.ShowDialog();
             }
         }
 
-        private void btnKeypad1_Click(object sender, EventArgs e)
+        private void kpdDiscount_Click(object sender, EventArgs e)
         {
             using (var keypad = new frmKeyPad())
             {
-                keypad.KeypadNumber += _keypad1_KeypadNumber;
+                keypad.KeypadNumber += DiscountKeypad_KeypadNumber;
                 keypad.ShowDialog();
             }
             txtDiscountPerc.Focus();
         }
 
-        private void btnKeypad2_Click(object sender, EventArgs e)
+        private void kpdPayment_Click(object sender, EventArgs e)
         {
             using (var keypad = new frmKeyPad())
             {
-                keypad.KeypadNumber += _keypad2_KeypadNumber;
+                keypad.KeypadNumber += CashTenderedKeypad_KeypadNumber;
                 keypad.ShowDialog();
             }
             txtCashTendered.Focus();
@@ -167,12 +167,12 @@ namespace RestaurantPOS
                 {
                     // First throws if the id is not found. The catch below then leaves the name,
                     // phone and account id unchanged.
-                    var cont = _ctx.accounts
+                    var account = _ctx.accounts
                         .First(s => s.ID == e.AccountId);
                     _accountId = e.AccountId;
 
-                    txtName.Text = cont.Name;
-                    txtPhone.Text = cont.Phone;
+                    txtName.Text = account.Name;
+                    txtPhone.Text = account.Phone;
                 }
                 else
                 {
@@ -194,7 +194,7 @@ namespace RestaurantPOS
             _Calculate(true);
         }
 
-        private void F1_KeypadNumber(object sender, KeypadEventArgs e)
+        private void DeliveryKeypad_KeypadNumber(object sender, KeypadEventArgs e)
         {
             if (e.KeypadNumberSuccess)
             {
@@ -254,7 +254,7 @@ namespace RestaurantPOS
         {
             using (var keypad = new frmKeyPad())
             {
-                keypad.KeypadNumber += F1_KeypadNumber;
+                keypad.KeypadNumber += DeliveryKeypad_KeypadNumber;
                 keypad.ShowDialog();
             }
             txtAmount.Focus();

@@ -63,9 +63,8 @@ namespace RestaurantPOS
         }
         private void btnMainFont_Click(object sender, EventArgs e)
         {
-            DialogResult res = fontDialog1.ShowDialog();
             // Cancel leaves both the dialog font and the text box unchanged.
-            if (res != DialogResult.OK) return;
+            if (fontDialog1.ShowDialog() != DialogResult.OK) return;
             Font font = fontDialog1.Font;
             txtMainFont.Text = @"Font: " + font.Name;
             txtMainFont.Font = font;
@@ -117,8 +116,7 @@ namespace RestaurantPOS
         }
         private void btnSecondFont_Click(object sender, EventArgs e)
         {
-            DialogResult res = fontDialog2.ShowDialog();
-            if (res != DialogResult.OK) return;
+            if (fontDialog2.ShowDialog() != DialogResult.OK) return;
             Font font = fontDialog2.Font;
             txtSecondFont.Text = @"Font: " + font.Name;
             txtSecondFont.Font = font;
@@ -211,9 +209,9 @@ namespace RestaurantPOS
                 const int xMin = 1, yMin = 10, ySec = 20;
                 float yPos = ySec;
                 var secondFont = CodeTecFunctions.FontFromString(MyInformation.Config.InvoiceSecondFont);
-                float ySec2 = secondFont.GetHeight();
+                float secondFontHeight = secondFont.GetHeight();
                 var mainFont = CodeTecFunctions.FontFromString(MyInformation.Config.InvoiceMainFont);
-                float yMain2 = mainFont.GetHeight();
+                float mainFontHeight = mainFont.GetHeight();
                 var center = new StringFormat
                 {
                     Alignment = StringAlignment.Center,
@@ -231,12 +229,12 @@ namespace RestaurantPOS
                 };
                 if (Properties.Settings.Default.ShowLogoPosInvoice && MyInformation.Settings.Logo != null)
                 {
-                    var newFrm =
-                        new Rectangle(xMin, (int)yMin, MyInformation.Config.InvoiceWidth,
+                    var logoRect =
+                        new Rectangle(xMin, yMin, MyInformation.Config.InvoiceWidth,
                             MyInformation.Config.InvoiceWidth / 3);
                     using (var ms = new MemoryStream(MyInformation.Settings.Logo))
                     using (var logo = new Bitmap(ms))
-                        gp.DrawImage(logo, newFrm);
+                        gp.DrawImage(logo, logoRect);
                     // The logo is drawn InvoiceWidth / 3 tall, but the text moves down
                     // InvoiceWidth / 2, which leaves a gap. With width 280 the logo is 93 high and
                     // the shop name starts 140 lower.
@@ -245,27 +243,27 @@ namespace RestaurantPOS
                 // Every row is placed at yMin + yPos, so with no logo the first row starts at 10 +
                 // 20 = 30.
                 var outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth,
-                    (int)yMain2 + 10);
+                    (int)mainFontHeight + 10);
                 gp.DrawString(MyInformation.Settings.Name,
                     mainFont,
                     Brushes.Black,
                     outRect, center);
                 gp.DrawRectangle(Pens.Black, outRect);
-                yPos += ((int)yMain2 * 2);
-                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth, (int)ySec2 + 10);
+                yPos += ((int)mainFontHeight * 2);
+                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth, (int)secondFontHeight + 10);
                 gp.DrawString(MyInformation.Settings.Address, secondFont,
                     Brushes.Black,
                     outRect, center);
                 gp.DrawRectangle(Pens.Black, outRect);
-                yPos = yPos + (int)ySec2 + 10;
-                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth, (int)ySec2 + 10);
+                yPos = yPos + (int)secondFontHeight + 10;
+                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth, (int)secondFontHeight + 10);
                 gp.DrawString(MyInformation.Settings.Phone, secondFont,
                     Brushes.Black,
                     outRect, center);
                 gp.DrawRectangle(Pens.Black, outRect);
-                yPos = yPos + (int)ySec2 + 15;
+                yPos = yPos + (int)secondFontHeight + 15;
                 outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth / 2,
-                    (int)ySec2 * 2 + 10);
+                    (int)secondFontHeight * 2 + 10);
                 using (var cashierFont = new Font("Courier New", 9, FontStyle.Underline))
                     gp.DrawString("Cashier : " + MyInformation.User.Username,
                         cashierFont,
@@ -273,53 +271,53 @@ namespace RestaurantPOS
                         outRect, center);
                 outRect = new Rectangle((xMin + (MyInformation.Config.InvoiceWidth / 2)), (int)(yMin + yPos),
                     MyInformation.Config.InvoiceWidth / 2,
-                    (int)ySec2 * 2 + 10);
+                    (int)secondFontHeight * 2 + 10);
                 // Shows the next invoice number without reserving it; nothing in the sample is
                 // written back.
                 gp.DrawString("[ " + (MyInformation.Config.Last_Invoice_Ref + 1) + " ]",
                     mainFont,
                     Brushes.Black,
                     outRect, center);
-                yPos = yPos + (int)ySec2 + 20;
-                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth, (int)ySec2 + 10);
+                yPos = yPos + (int)secondFontHeight + 20;
+                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth, (int)secondFontHeight + 10);
                 gp.DrawString("Take Away",
                     secondFont,
                     Brushes.Black,
                     outRect, center);
-                yPos = yPos + (int)ySec2 + 15;
-                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth, (int)ySec2 + 10);
+                yPos = yPos + (int)secondFontHeight + 15;
+                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth, (int)secondFontHeight + 10);
                 gp.DrawString(DateTime.Now.ToString(),
                     secondFont,
                     Brushes.Black,
                     outRect, center);
-                yPos = yPos + (int)ySec2 + 15;
+                yPos = yPos + (int)secondFontHeight + 15;
                 // Header columns split the width 1/2, 1/4, 1/4. With width 280 that gives
                 // Description 140 wide, Qty 70 wide at x 141, and Total 70 wide at x 211.
-                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth / 2, (int)ySec2);
+                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth / 2, (int)secondFontHeight);
                 gp.DrawString("Description",
                     secondFont,
                     Brushes.Black,
                     outRect, left);
                 outRect = new Rectangle((xMin + (MyInformation.Config.InvoiceWidth / 2)), (int)(yMin + yPos),
-                    (MyInformation.Config.InvoiceWidth / 4), (int)ySec2);
+                    (MyInformation.Config.InvoiceWidth / 4), (int)secondFontHeight);
                 gp.DrawString("Qty",
                     secondFont,
                     Brushes.Black,
                     outRect, center);
                 outRect = new Rectangle((xMin + (MyInformation.Config.InvoiceWidth * 3 / 4)), (int)(yMin + yPos),
-                    (MyInformation.Config.InvoiceWidth / 4), (int)ySec2);
+                    (MyInformation.Config.InvoiceWidth / 4), (int)secondFontHeight);
                 gp.DrawString("Total",
                     secondFont,
                     Brushes.Black,
                     outRect, right);
-                yPos = yPos + (int)ySec2 + 5;
+                yPos = yPos + (int)secondFontHeight + 5;
                 gp.DrawLine(Pens.Black, new Point(xMin, (int)(yMin + yPos)),
                     new Point((xMin + MyInformation.Config.InvoiceWidth), (int)(yMin + yPos)));
-                yPos = yPos + (int)ySec2 - 5;
+                yPos = yPos + (int)secondFontHeight - 5;
                 // Four sample lines, numbered 1 to 4.
                 for (int i = 1; i < 5; i++)
                 {
-                    outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth / 2, (int)ySec2);
+                    outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth / 2, (int)secondFontHeight);
                     gp.DrawString("Item " + i,
                         secondFont,
                         Brushes.Black,
@@ -328,39 +326,39 @@ namespace RestaurantPOS
                     // cell is 35 wide at x 141 and the amount cell 105 wide at x 176, so the
                     // amount ends at x 281, the same right edge as the Total header.
                     outRect = new Rectangle((xMin + (MyInformation.Config.InvoiceWidth / 2)), (int)(yMin + yPos),
-                        (MyInformation.Config.InvoiceWidth / 8), (int)ySec2);
+                        (MyInformation.Config.InvoiceWidth / 8), (int)secondFontHeight);
                     gp.DrawString("1",
                         secondFont,
                         Brushes.Black,
                         outRect, center);
                     outRect = new Rectangle(xMin + (MyInformation.Config.InvoiceWidth * 5 / 8), (int)(yMin + yPos),
-                        (MyInformation.Config.InvoiceWidth * 3 / 8), (int)ySec2);
+                        (MyInformation.Config.InvoiceWidth * 3 / 8), (int)secondFontHeight);
                     gp.DrawString(CodeTecNumbers.SetCommas(2500), secondFont,
                         Brushes.Black,
                         outRect, right);
-                    yPos = yPos + (int)ySec2;
+                    yPos = yPos + (int)secondFontHeight;
                 }
                 gp.DrawLine(Pens.Black, new Point(xMin, (int)(yMin + yPos)),
                     new Point((xMin + MyInformation.Config.InvoiceWidth), (int)(yMin + yPos)));
-                yPos = yPos + (int)ySec2 + 3;
-                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth, (int)ySec2 + 10);
+                yPos = yPos + (int)secondFontHeight + 3;
+                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth, (int)secondFontHeight + 10);
                 gp.DrawString("Discount % " + 10, secondFont,
                     Brushes.Black,
                     outRect, center);
-                yPos = yPos + (int)ySec2 + 15;
-                outRect = new Rectangle(xMin, (int)(yMin + yPos + 0), MyInformation.Config.InvoiceWidth / 4,
-                    (int)ySec2 * 2 + 10);
+                yPos = yPos + (int)secondFontHeight + 15;
+                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth / 4,
+                    (int)secondFontHeight * 2 + 10);
                 gp.DrawString(MyInformation.LcCurrencyName, secondFont,
                     Brushes.Black,
                     outRect, center);
                 outRect = new Rectangle((xMin + (MyInformation.Config.InvoiceWidth / 4)), (int)(yMin + yPos),
                     MyInformation.Config.InvoiceWidth * 3 / 4,
-                    (int)ySec2 * 2 + 10);
+                    (int)secondFontHeight * 2 + 10);
                 gp.DrawRectangle(Pens.Black, outRect);
                 gp.DrawString(CodeTecNumbers.SetCommas(9000), mainFont,
                     Brushes.Black,
                     outRect, center);
-                yPos = yPos + (int)ySec2 + 20;
+                yPos = yPos + (int)secondFontHeight + 20;
                 // This flag is read through this form's context rather than MyInformation.Config,
                 // so the Cash Tendered and Remaining rows follow that context's copy of the first
                 // config row.
@@ -370,48 +368,48 @@ namespace RestaurantPOS
                     // therefore start at x 0 and x InvoiceWidth / 2, one unit left of the other
                     // rows.
                     outRect = new Rectangle((xMin / 3), (int)(yMin + yPos), MyInformation.Config.InvoiceWidth / 2,
-                        (int)ySec2 * 2 + 10);
+                        (int)secondFontHeight * 2 + 10);
                     gp.DrawString("Cash Tendered", secondFont,
                         Brushes.Black,
                         outRect, left);
                     outRect = new Rectangle((xMin * 2 / 3 + (MyInformation.Config.InvoiceWidth / 2)),
                         (int)(yMin + yPos),
                         MyInformation.Config.InvoiceWidth / 2,
-                        (int)ySec2 * 2 + 10);
+                        (int)secondFontHeight * 2 + 10);
                     gp.DrawString(CodeTecNumbers.SetCommas(10000), secondFont,
                         Brushes.Black,
                         outRect, left);
-                    yPos = yPos + (int)ySec2 + 10;
+                    yPos = yPos + (int)secondFontHeight + 10;
                     outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth / 2,
-                        (int)ySec2 * 2 + 10);
+                        (int)secondFontHeight * 2 + 10);
                     gp.DrawString("Remaining", secondFont,
                         Brushes.Black,
                         outRect, left);
                     outRect = new Rectangle((xMin + (MyInformation.Config.InvoiceWidth / 2)), (int)(yMin + yPos),
                         MyInformation.Config.InvoiceWidth / 2,
-                        (int)ySec2 * 2 + 10);
+                        (int)secondFontHeight * 2 + 10);
                     gp.DrawString(CodeTecNumbers.SetCommas(1000), secondFont,
                         Brushes.Black,
                         outRect, left);
-                    yPos = yPos + (int)ySec2 + 15;
+                    yPos = yPos + (int)secondFontHeight + 15;
                 }
-                outRect = new Rectangle(xMin, (int)(yMin + yPos + 0), MyInformation.Config.InvoiceWidth / 4,
-                    (int)ySec2 * 2);
+                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth / 4,
+                    (int)secondFontHeight * 2);
                 gp.DrawString("[ $ ]", secondFont,
                     Brushes.Black,
                     outRect, center);
                 outRect = new Rectangle((xMin + (MyInformation.Config.InvoiceWidth / 4)), (int)(yMin + yPos),
                     MyInformation.Config.InvoiceWidth * 3 / 4,
-                    (int)ySec2 * 2);
+                    (int)secondFontHeight * 2);
                 gp.DrawRectangle(Pens.Black, outRect);
                 gp.DrawString("6", secondFont,
                     Brushes.Black,
                     outRect, center);
-                yPos = yPos + (int)ySec2 + 20;
+                yPos = yPos + (int)secondFontHeight + 20;
                 gp.DrawLine(Pens.Black, new Point(xMin, (int)(yMin + yPos)),
                     new Point((xMin + MyInformation.Config.InvoiceWidth), (int)(yMin + yPos)));
-                yPos = yPos + (int)ySec2 + 3;
-                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth, (int)ySec2 + 10);
+                yPos = yPos + (int)secondFontHeight + 3;
+                outRect = new Rectangle(xMin, (int)(yMin + yPos), MyInformation.Config.InvoiceWidth, (int)secondFontHeight + 10);
                 gp.DrawString(Properties.Resources.msg_ThanksForVisiting, secondFont,
                     Brushes.Black,
                     outRect, center);
