@@ -27,11 +27,11 @@ namespace RestaurantHome
         {
             // Size codes "1", "2" and "3" map to small, medium and large by exact string match, so
             // " 1" shows nothing. A size missing from the list keeps its designer visibility.
-            if (_curSizeList.Exists(i => i == "1"))
+            if (_curSizeList.Exists(i => i == MyTypes.PriceTypes.SalesPrice1))
                 btnSmall.Show();
-            if (_curSizeList.Exists(i => i == "2"))
+            if (_curSizeList.Exists(i => i == MyTypes.PriceTypes.SalesPrice2))
                 btnMedium.Show();
-            if (_curSizeList.Exists(i => i == "3"))
+            if (_curSizeList.Exists(i => i == MyTypes.PriceTypes.SalesPrice3))
                 btnLarge.Show();
 
             #region define size names
@@ -76,19 +76,19 @@ namespace RestaurantHome
             // rename. Set ChosenItem and ChosenQty before showing the form, or null and 0 are
             // passed on. The event is raised before Close, and with no subscriber the choice is
             // lost.
-            SizeChosen?.Invoke(this, new MyEvents.SizeEventArgs { ChooseSuccess = true, Name = btnSmall.Text, Size = "1", ChosenItem = ChosenItem, Qty = ChosenQty });
+            SizeChosen?.Invoke(this, new MyEvents.SizeEventArgs { ChooseSuccess = true, Name = btnSmall.Text, Size = MyTypes.PriceTypes.SalesPrice1, ChosenItem = ChosenItem, Qty = ChosenQty });
             Close();
         }
 
         private void btnMedium_Click(object sender, EventArgs e)
         {
-            SizeChosen?.Invoke(this, new MyEvents.SizeEventArgs { ChooseSuccess = true, Name = btnMedium.Text, Size = "2", ChosenItem = ChosenItem, Qty = ChosenQty });
+            SizeChosen?.Invoke(this, new MyEvents.SizeEventArgs { ChooseSuccess = true, Name = btnMedium.Text, Size = MyTypes.PriceTypes.SalesPrice2, ChosenItem = ChosenItem, Qty = ChosenQty });
             Close();
         }
 
         private void btnLarge_Click(object sender, EventArgs e)
         {
-            SizeChosen?.Invoke(this, new MyEvents.SizeEventArgs { ChooseSuccess = true, Name = btnLarge.Text, Size = "3", ChosenItem = ChosenItem, Qty = ChosenQty });
+            SizeChosen?.Invoke(this, new MyEvents.SizeEventArgs { ChooseSuccess = true, Name = btnLarge.Text, Size = MyTypes.PriceTypes.SalesPrice3, ChosenItem = ChosenItem, Qty = ChosenQty });
             Close();
         }
     }

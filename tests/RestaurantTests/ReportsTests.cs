@@ -71,7 +71,7 @@ namespace RestaurantTests
                 var page = new System.Drawing.Rectangle(0, 0, 300, 400);
                 var pages = 0;
                 System.Drawing.Printing.PrintPageEventArgs args;
-                do form.__Create_receipt(null, args = new System.Drawing.Printing.PrintPageEventArgs(graphics, page, page, null));
+                do form.PrintReceiptPage(null, args = new System.Drawing.Printing.PrintPageEventArgs(graphics, page, page, null));
                 while (++pages < 10 && args.HasMorePages);
                 Assert.InRange(pages, 2, 9);
             }

@@ -67,11 +67,9 @@ namespace RestaurantHome.General
                 // decodes those bytes back with Bitmap.
                 if (imgLogo.Image != null)
                 {
-                    Image img = imgLogo.Image;
                     var ms = new MemoryStream();
-                    img.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
-                    byte[] buffer = ms.ToArray();
-                    _setting.Logo = buffer;
+                    imgLogo.Image.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                    _setting.Logo = ms.ToArray();
                 }
                 else
                 {

@@ -64,17 +64,17 @@ private DataGridViewTextBoxColumn colPriceCur2;
             cbxRound.SelectedIndex = 0;
             // Both currency entries must exist. Index 1 names the second currency used by the rate
             // mode and the last two columns.
-            string curName = MyInformation.Currencies[0].Name;
-            string currName = MyInformation.Currencies[1].Name;
+            string cur1Name = MyInformation.Currencies[0].Name;
+            string cur2Name = MyInformation.Currencies[1].Name;
             // Adds the fourth operator (index 3) at run time. The designer lists only three, so
             // the rate branches in BtnView_Click are reachable only after this line.
-            cbxOperator.Items.Add(Resources.msg_Price + @" " + currName);
-            colCostCur1.HeaderText = Resources.msg_Cost + @" " + curName;
-            colCostCur2.HeaderText = Resources.msg_Cost + @" " + currName;
-            colPrice1.HeaderText = Resources.msg_Price + @" 1 " + curName;
-            colPrice2.HeaderText = Resources.msg_Price + @" 2 " + curName;
-            colPrice3.HeaderText = Resources.msg_Price + @" 3 " + curName;
-            colPriceCur2.HeaderText = Resources.msg_Price + @" " + currName;
+            cbxOperator.Items.Add(Resources.msg_Price + @" " + cur2Name);
+            colCostCur1.HeaderText = Resources.msg_Cost + @" " + cur1Name;
+            colCostCur2.HeaderText = Resources.msg_Cost + @" " + cur2Name;
+            colPrice1.HeaderText = Resources.msg_Price + @" 1 " + cur1Name;
+            colPrice2.HeaderText = Resources.msg_Price + @" 2 " + cur1Name;
+            colPrice3.HeaderText = Resources.msg_Price + @" 3 " + cur1Name;
+            colPriceCur2.HeaderText = Resources.msg_Price + @" " + cur2Name;
         }
 
         private void BtnView_Click(object sender, EventArgs e)
@@ -95,19 +95,19 @@ private DataGridViewTextBoxColumn colPriceCur2;
                     switch (cbxType.SelectedIndex)
                     {
                         case 0:
-                            double pp = 0;
+                            double newPrice1 = 0;
                             switch (cbxOperator.SelectedIndex)
                             {
                                 case 0:
-                                    pp = ElveVoFunctions.RoundNumber(newValue, round, '.');
+                                    newPrice1 = ElveVoFunctions.RoundNumber(newValue, round, '.');
                                     break;
                                 case 1:
-                                    pp = ElveVoFunctions.RoundNumber(ElveVoNumbers.SetVat(viewStock.Sale_Price,
+                                    newPrice1 = ElveVoFunctions.RoundNumber(ElveVoNumbers.SetVat(viewStock.Sale_Price,
                                                                               newValue, 3),
                                                                       round, '.');
                                     break;
                                 case 2:
-                                    pp = ElveVoFunctions.RoundNumber(ElveVoNumbers.SetVat(viewStock.Cost_Price,
+                                    newPrice1 = ElveVoFunctions.RoundNumber(ElveVoNumbers.SetVat(viewStock.Cost_Price,
                                                                               newValue, 3),
                                                                       round, '.');
                                     break;
@@ -115,53 +115,53 @@ private DataGridViewTextBoxColumn colPriceCur2;
                                 // then rounded. For example, PriceCur2 2.5 and rate 1500 give
                                 // 3750. An item whose PriceCur2 is 0 keeps its current price.
                                 case 3:
-                                    double curRate = viewStock.PriceCur2;
-                                    pp = curRate == 0 ? viewStock.Sale_Price : ElveVoFunctions.RoundNumber(curRate * newValue, round, '.');
+                                    double priceCur2 = viewStock.PriceCur2;
+                                    newPrice1 = priceCur2 == 0 ? viewStock.Sale_Price : ElveVoFunctions.RoundNumber(priceCur2 * newValue, round, '.');
                                     break;
 
                             }
-                            viewStock.Sale_Price = pp;
+                            viewStock.Sale_Price = newPrice1;
                             break;
                         case 1:
-                            double up = 0;
+                            double newPrice2 = 0;
                             switch (cbxOperator.SelectedIndex)
                             {
                                 case 0:
-                                    up = ElveVoFunctions.RoundNumber(newValue, round, '.');
+                                    newPrice2 = ElveVoFunctions.RoundNumber(newValue, round, '.');
                                     break;
                                 case 1:
-                                    up = ElveVoFunctions.RoundNumber(ElveVoNumbers.SetVat(viewStock.Sale_Price2, newValue, 3), round, '.');
+                                    newPrice2 = ElveVoFunctions.RoundNumber(ElveVoNumbers.SetVat(viewStock.Sale_Price2, newValue, 3), round, '.');
                                     break;
                                 case 2:
-                                    up = ElveVoFunctions.RoundNumber(ElveVoNumbers.SetVat(viewStock.Cost_Price, newValue, 3), round, '.');
+                                    newPrice2 = ElveVoFunctions.RoundNumber(ElveVoNumbers.SetVat(viewStock.Cost_Price, newValue, 3), round, '.');
                                     break;
                                 case 3:
-                                    double curRate = viewStock.PriceCur2;
-                                    up = curRate == 0 ? viewStock.Sale_Price2 : ElveVoFunctions.RoundNumber(curRate * newValue, round, '.');
+                                    double priceCur2 = viewStock.PriceCur2;
+                                    newPrice2 = priceCur2 == 0 ? viewStock.Sale_Price2 : ElveVoFunctions.RoundNumber(priceCur2 * newValue, round, '.');
                                     break;
 
                             }
-                            viewStock.Sale_Price2 = up;
+                            viewStock.Sale_Price2 = newPrice2;
                             break;
                         case 2:
-                            double pm = 0;
+                            double newPrice3 = 0;
                             switch (cbxOperator.SelectedIndex)
                             {
                                 case 0:
-                                    pm = ElveVoFunctions.RoundNumber(newValue, round, '.');
+                                    newPrice3 = ElveVoFunctions.RoundNumber(newValue, round, '.');
                                     break;
                                 case 1:
-                                    pm = ElveVoFunctions.RoundNumber(ElveVoNumbers.SetVat(viewStock.Sale_Price3, newValue, 3), round, '.');
+                                    newPrice3 = ElveVoFunctions.RoundNumber(ElveVoNumbers.SetVat(viewStock.Sale_Price3, newValue, 3), round, '.');
                                     break;
                                 case 2:
-                                    pm = ElveVoFunctions.RoundNumber(ElveVoNumbers.SetVat(viewStock.Cost_Price, newValue, 3), round, '.');
+                                    newPrice3 = ElveVoFunctions.RoundNumber(ElveVoNumbers.SetVat(viewStock.Cost_Price, newValue, 3), round, '.');
                                     break;
                                 case 3:
-                                    double curRate = viewStock.PriceCur2;
-                                    pm = curRate == 0 ? viewStock.Sale_Price3 : ElveVoFunctions.RoundNumber(curRate * newValue, round, '.');
+                                    double priceCur2 = viewStock.PriceCur2;
+                                    newPrice3 = priceCur2 == 0 ? viewStock.Sale_Price3 : ElveVoFunctions.RoundNumber(priceCur2 * newValue, round, '.');
                                     break;
                             }
-                            viewStock.Sale_Price3 = pm;
+                            viewStock.Sale_Price3 = newPrice3;
                             break;
                         case 3:
                             // For cost, "%" and "% over cost" apply SetVat to the current cost. The

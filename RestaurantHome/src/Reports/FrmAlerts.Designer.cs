@@ -102,16 +102,16 @@ namespace RestaurantHome.Reports {
         private void FrmAlerts_Load(object sender, System.EventArgs e) {
             try {
                 LoadData();
-                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcNoCosts.TableDescriptor.Columns["Date"].Appearance.AnyRecordFieldCell)).Format = "dd.MM.yyyy";
-                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcNoCosts.TableDescriptor.Columns["Unit_Price"].Appearance.AnyRecordFieldCell)).Format = "N1";
-                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcNoCosts.TableDescriptor.Columns["Sub_Total"].Appearance.AnyRecordFieldCell)).Format = "N1";
-                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcNoCosts.TableDescriptor.Columns["Total"].Appearance.AnyRecordFieldCell)).Format = "N1";
-                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcFalseItems.TableDescriptor.Columns["Cost_Price"].Appearance.AnyRecordFieldCell)).Format = "N1";
-                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcFalseItems.TableDescriptor.Columns["Sale_Price"].Appearance.AnyRecordFieldCell)).Format = "N1";
-                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcMinQty.TableDescriptor.Columns["Cost_Price"].Appearance.AnyRecordFieldCell)).Format = "N1";
-                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcMinQty.TableDescriptor.Columns["Sale_Price"].Appearance.AnyRecordFieldCell)).Format = "N1";
-                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcMinQty.TableDescriptor.Columns["Sale_Price2"].Appearance.AnyRecordFieldCell)).Format = "N1";
-                ((Syncfusion.Windows.Forms.Grid.GridStyleInfo)(this.ggcMinQty.TableDescriptor.Columns["Sale_Price3"].Appearance.AnyRecordFieldCell)).Format = "N1";
+                this.ggcNoCosts.TableDescriptor.Columns["Date"].Appearance.AnyRecordFieldCell.Format = "dd.MM.yyyy";
+                this.ggcNoCosts.TableDescriptor.Columns["Unit_Price"].Appearance.AnyRecordFieldCell.Format = "N1";
+                this.ggcNoCosts.TableDescriptor.Columns["Sub_Total"].Appearance.AnyRecordFieldCell.Format = "N1";
+                this.ggcNoCosts.TableDescriptor.Columns["Total"].Appearance.AnyRecordFieldCell.Format = "N1";
+                this.ggcFalseItems.TableDescriptor.Columns["Cost_Price"].Appearance.AnyRecordFieldCell.Format = "N1";
+                this.ggcFalseItems.TableDescriptor.Columns["Sale_Price"].Appearance.AnyRecordFieldCell.Format = "N1";
+                this.ggcMinQty.TableDescriptor.Columns["Cost_Price"].Appearance.AnyRecordFieldCell.Format = "N1";
+                this.ggcMinQty.TableDescriptor.Columns["Sale_Price"].Appearance.AnyRecordFieldCell.Format = "N1";
+                this.ggcMinQty.TableDescriptor.Columns["Sale_Price2"].Appearance.AnyRecordFieldCell.Format = "N1";
+                this.ggcMinQty.TableDescriptor.Columns["Sale_Price3"].Appearance.AnyRecordFieldCell.Format = "N1";
             }
             catch (System.Exception ex) {
                 RestaurantHome.Tools.MyInformation.Msg.ShowErrorMessageWithLog(ex, true);

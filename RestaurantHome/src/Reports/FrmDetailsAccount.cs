@@ -53,8 +53,8 @@ namespace RestaurantHome.Reports
             {
                 if (!(bindingSource1.Current is DetailRow row)) return;
                 Form frm = row.IsInvoice
-                    ? (Form)new FrmManageInvoice(5, row.TranxId, _accountId, row.ID)
-                    : new FrmManageVoucher(5, row.TranxId, _accountId, row.ID);
+                    ? new FrmManageInvoice(MyTypes.State.Update, row.TranxId, _accountId, row.ID)
+                    : new FrmManageVoucher(MyTypes.State.Update, row.TranxId, _accountId, row.ID);
                 frm.ShowDialog();
                 GetData();
             }

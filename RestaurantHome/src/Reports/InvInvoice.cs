@@ -39,7 +39,7 @@ namespace RestaurantHome.Reports
             _amount = amountString;
         }
 
-        private void frmForm1_Load(object sender, EventArgs e)
+        private void invInvoice_Load(object sender, EventArgs e)
         {
             // Any failure, such as a missing report file or an invoice with no rows
             // (CopyToDataTable throws on an empty table), is shown and logged, and Close is
@@ -151,7 +151,7 @@ namespace RestaurantHome.Reports
             Name = "invInvoice";
             ShowIcon = false;
             ShowInTaskbar = false;
-            Load += new EventHandler(frmForm1_Load);
+            Load += new EventHandler(invInvoice_Load);
             ((ISupportInitialize)dTSettingsBindingSource).EndInit();
             ((ISupportInitialize)pOSDataSet).EndInit();
             ((ISupportInitialize)dTInvoiceBindingSource).EndInit();

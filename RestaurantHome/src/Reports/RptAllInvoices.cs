@@ -72,7 +72,7 @@ namespace RestaurantHome.Reports
         /// PrintPage handler that draws the summary page by page; y + lin is the running vertical
         /// position and _printedRows the rows that earlier pages printed.
         /// </summary>
-        public void __Create_receipt(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        public void PrintReceiptPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             Graphics graphic = e.Graphics;
             using Font font = new Font("Courier New", 8, FontStyle.Bold);
@@ -80,7 +80,7 @@ namespace RestaurantHome.Reports
 
 
             using Font font2 = new Font("Courier New", 13, FontStyle.Bold);
-            int title = (int)font2.GetHeight();
+            int titleHeight = (int)font2.GetHeight();
 
 
 
@@ -96,7 +96,7 @@ namespace RestaurantHome.Reports
             drawFormat.Alignment = StringAlignment.Center;
             drawFormat.LineAlignment = StringAlignment.Center;
 
-            Rectangle rectBase = new Rectangle(x, y, width, title + 10);
+            Rectangle rectBase = new Rectangle(x, y, width, titleHeight + 10);
             graphic.DrawString(MyInformation.Settings.Name, font2, Brushes.Black, rectBase, drawFormat);
             graphic.DrawRectangle(Pens.Black, rectBase);
             lin += (fontHeight + 2);
@@ -118,7 +118,7 @@ namespace RestaurantHome.Reports
             // ticked ones. Each line's Total is signed by (Credit + Debit) / (Credit - Debit). For
             // example, Credit 2 and Debit 0 give 2 / 2 = +1, and Credit 0 and Debit 3 give 3 / -3
             // = -1.
-            var allofmyitem = _ctx.invoice_details.Where(c => c.Date >= dteFrom.Value.Date && c.Date <= dteTo.Value.Date)
+            var groups = _ctx.invoice_details.Where(c => c.Date >= dteFrom.Value.Date && c.Date <= dteTo.Value.Date)
                 .GroupBy(c => new
                 {
                     c.User,
@@ -145,10 +145,10 @@ namespace RestaurantHome.Reports
             // The empty user and type 0 act as "no block open yet" markers. A type whose ID is 0
             // never gets its own header.
             string user = "";
-            int TypTx = 0;
+            int printedType = 0;
             double dblTotal = 0;
             int row = 0;
-            foreach (var i in allofmyitem)
+            foreach (var i in groups)
             {
                 // Rows printed on earlier pages count in the total only. A row goes to the next
                 // page unless a cashier and a type header, the row and the total fit below it.
@@ -165,22 +165,22 @@ namespace RestaurantHome.Reports
                 {
                     // Resetting the type makes the first type under a new cashier print its header
                     // again.
-                    TypTx = 0;
-                    rectBase = new Rectangle(x, y + lin, width, title + 10);
+                    printedType = 0;
+                    rectBase = new Rectangle(x, y + lin, width, titleHeight + 10);
                     graphic.DrawString("Cashier : " + i.User, font, Brushes.Black, rectBase, drawFormat);
                     graphic.DrawRectangle(Pens.Black, rectBase);
                     lin += fontHeight + 20;
                     user = i.User;
                 }
 
-                if (i.Transaction_Type != TypTx)
+                if (i.Transaction_Type != printedType)
                 {
                     graphic.DrawLine(Pens.Black, new Point(x, y + lin), new Point(x + width, y + lin));
                     lin += fontHeight - 5;
                     rectBase = new Rectangle(x, y + lin, width, fontHeight + 10);
                     graphic.DrawString("> Type : " + ClsTransaction.GetName(i.Transaction_Type), font, Brushes.Black, rectBase);
                     lin += fontHeight + 5;
-                    TypTx = i.Transaction_Type;
+                    printedType = i.Transaction_Type;
 
                 }
 
@@ -204,7 +204,7 @@ namespace RestaurantHome.Reports
 
         }
 
-        void __PrintInvoice()
+        void PrintReceipt()
         {
             try
             {
@@ -213,7 +213,7 @@ namespace RestaurantHome.Reports
                 pd.Document = doc;
 
                 MyTools.SetMonoPrintUnit(doc);
-                doc.PrintPage += __Create_receipt;
+                doc.PrintPage += PrintReceiptPage;
 
 
                 // Prints straight to the document's printer settings. Nothing is printed when
@@ -233,7 +233,7 @@ namespace RestaurantHome.Reports
         /// Fills the grid and accumulates the signed grand total. The caller must have reset Total
         /// and built _listTranx first.
         /// </summary>
-        void _Get_Details()
+        void GetDetails()
         {
             try
             {
@@ -241,7 +241,7 @@ namespace RestaurantHome.Reports
                 // index.
                 dataGridView1.Rows.Clear();
                 Cursor.Current = Cursors.WaitCursor;
-                var allofmyitem = _ctx.invoice_details.Where(c => c.Date >= dteFrom.Value.Date && c.Date <= dteTo.Value.Date).OrderBy(c => c.Transaction_Type)
+                var groups = _ctx.invoice_details.Where(c => c.Date >= dteFrom.Value.Date && c.Date <= dteTo.Value.Date).OrderBy(c => c.Transaction_Type)
                     .GroupBy(c => new
                     {
                         c.User,
@@ -265,7 +265,7 @@ namespace RestaurantHome.Reports
                     .ThenBy(s => s.Description)
                     ;
                 int idxRow = 0;
-                foreach (var i in allofmyitem)
+                foreach (var i in groups)
                 {
                     // Type filtering happens after grouping, on the client. Skipped groups do not
                     // advance idxRow.
@@ -310,7 +310,7 @@ namespace RestaurantHome.Reports
         /// Collects the Tag of every ticked CheckBox, descending into child containers. _listTranx
         /// must already exist.
         /// </summary>
-        void _Select_Checked_Checkbox__(Control control)
+        void AddCheckedTransactions(Control control)
         {
             foreach (Control c in control.Controls)
             {
@@ -321,7 +321,7 @@ namespace RestaurantHome.Reports
                 else
                 {
                     if (c.HasChildren)
-                        _Select_Checked_Checkbox__(c);
+                        AddCheckedTransactions(c);
                 }
             }
         }
@@ -338,14 +338,14 @@ namespace RestaurantHome.Reports
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            __PrintInvoice();
+            PrintReceipt();
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
             try
             {
-                // Total only accumulates inside _Get_Details, so it has to start from 0 on each
+                // Total only accumulates inside GetDetails, so it has to start from 0 on each
                 // search.
                 Total = 0;
                 Cursor.Current = Cursors.WaitCursor;
@@ -353,9 +353,9 @@ namespace RestaurantHome.Reports
                 // dropped.
                 _listTranx = new List<transaction_types>();
 
-                _Select_Checked_Checkbox__(flwTransactions);
+                AddCheckedTransactions(flwTransactions);
                 dataGridView1.Rows.Clear();
-                _Get_Details();
+                GetDetails();
                 Cursor.Current = Cursors.Default;
 
             }
@@ -365,7 +365,7 @@ namespace RestaurantHome.Reports
             }
         }
 
-        private void rptTransaction_Reports_Load(object sender, EventArgs e)
+        private void RptAllInvoices_Load(object sender, EventArgs e)
         {
             try
             {
@@ -373,7 +373,7 @@ namespace RestaurantHome.Reports
                 CodeTecFunctions.SetCustomDateFormat(dteTo, "yyyy-MM-dd");
                 foreach (var i in _mainTrn)
                 {
-                    // The Tag carries the transaction type object that _Select_Checked_Checkbox__
+                    // The Tag carries the transaction type object that AddCheckedTransactions
                     // reads back.
                     CheckBox chk = new CheckBox() { Text = ClsTransaction.GetName(i.ID), Name = i.ID + "", AutoSize = true };
                     chk.Tag = i;
@@ -390,7 +390,7 @@ namespace RestaurantHome.Reports
         /// <summary>
         /// Ticks every type once the form is shown, so a first search includes all of them.
         /// </summary>
-        private void rptTransaction_Reports_Shown(object sender, EventArgs e)
+        private void RptAllInvoices_Shown(object sender, EventArgs e)
         {
             foreach (Control c in flwTransactions.Controls)
             {
@@ -398,7 +398,7 @@ namespace RestaurantHome.Reports
                     ((CheckBox)c).Checked = true;
                 else
                 {
-                    if (c.HasChildren) _Select_Checked_Checkbox__(c);
+                    if (c.HasChildren) AddCheckedTransactions(c);
                 }
             }
         }
@@ -641,8 +641,8 @@ namespace RestaurantHome.Reports
             this.Controls.Add(this.pnlHeader);
             this.Name = "RptAllInvoices";
             this.WindowState = FormWindowState.Maximized;
-            this.Load += new EventHandler(this.rptTransaction_Reports_Load);
-            this.Shown += new EventHandler(this.rptTransaction_Reports_Shown);
+            this.Load += new EventHandler(this.RptAllInvoices_Load);
+            this.Shown += new EventHandler(this.RptAllInvoices_Shown);
             this.pnlHeader.ResumeLayout(false);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();

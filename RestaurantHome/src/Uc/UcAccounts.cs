@@ -47,7 +47,7 @@ namespace RestaurantHome.Uc
             try
             {
                 if (!MyTools.AllowAddTranx(50)) return;
-                var frm = new frmAccount(3, _accountType);
+                var frm = new frmAccount(MyTypes.State.Insert, _accountType);
                 frm.ShowDialog();
                 _withSearch = true;
                 GetData();
@@ -67,8 +67,7 @@ namespace RestaurantHome.Uc
         {
             try
             {
-                var current = accountBindingSource.Current;
-                var acc = current as account;
+                var acc = accountBindingSource.Current as account;
                 if (acc == null) return;
                 // Static accounts are refused before the confirmation prompt, so the user is never
                 // asked about a delete that cannot happen.
@@ -79,24 +78,24 @@ namespace RestaurantHome.Uc
                 }
                 // The entity is looked up again in _ctx, which GetData sets. Load must therefore
                 // have run before a delete.
-                var user = _ctx.accounts.FirstOrDefault(s => s.ID == acc.ID);
-                if (user == null) return;
-                var result = Msg.ShowQuestionMessage(Resources.msg_AreYouSureToDelete + " { " + user.Name + " } ",
+                var stored = _ctx.accounts.FirstOrDefault(s => s.ID == acc.ID);
+                if (stored == null) return;
+                var result = Msg.ShowQuestionMessage(Resources.msg_AreYouSureToDelete + " { " + stored.Name + " } ",
                     MessageBoxButtons.YesNo);
                 if (result != DialogResult.Yes) return;
 
                 // An account referenced by any invoice, voucher, stock row (as supplier) or
                 // timetable entry is kept. It is removed only when all four checks are false.
-                var any1 = _ctx.invoices.Any(i => i.Account_ID == user.ID);
-                var any2 = _ctx.vouchers.Any(i => i.Account_ID == user.ID);
-                var any3 = _ctx.stocks.Any(i => i.Supplier_ID == user.ID);
-                var any4 = _ctx.timetables.Any(i => i.account_id == user.ID);
-                if (any1 || any2 || any3 || any4)
+                var hasInvoices = _ctx.invoices.Any(i => i.Account_ID == stored.ID);
+                var hasVouchers = _ctx.vouchers.Any(i => i.Account_ID == stored.ID);
+                var hasStock = _ctx.stocks.Any(i => i.Supplier_ID == stored.ID);
+                var hasTimetable = _ctx.timetables.Any(i => i.account_id == stored.ID);
+                if (hasInvoices || hasVouchers || hasStock || hasTimetable)
                 {
                     Msg.ShowWarningMessage(Resources.msg_CannotDeleteUsedRecord);
                     return;
                 }
-                _ctx.accounts.Remove(user);
+                _ctx.accounts.Remove(stored);
                 _ctx.SaveChanges();
                 // This reloads with the current search text still applied.
                 _withSearch = true;
@@ -124,7 +123,7 @@ namespace RestaurantHome.Uc
             {
                 var acc = accountBindingSource.Current as account;
                 if (acc == null) return;
-                var frm = new frmAccount(5, _accountType, acc.ID);
+                var frm = new frmAccount(MyTypes.State.Update, _accountType, acc.ID);
                 frm.ShowDialog();
                 _withSearch = true;
                 GetData();
@@ -220,27 +219,27 @@ namespace RestaurantHome.Uc
                 Text = Resources.msg_ListOfCustomers;
                 // Each account type checks its own privilege codes. For None, no branch runs and
                 // the buttons keep their designer state.
-                mnuAdd.Enabled = btnNew.Enabled = MyTools.HavePrivilege(501);
+                mnuAdd.Enabled = btnNew.Enabled = MyTools.HavePrivilege(MyPrivileges.Customer.Add);
                 mnuDelete.Enabled = btnRemove.Enabled =
-                    MyTools.HavePrivilege(502);
-                mnUpdate.Enabled = btnUpdate.Enabled = MyTools.HavePrivilege(503);
+                    MyTools.HavePrivilege(MyPrivileges.Customer.Delete);
+                mnUpdate.Enabled = btnUpdate.Enabled = MyTools.HavePrivilege(MyPrivileges.Customer.Edit);
             }
             else if (_accountType == MyTypes.AccountType.Suppliers)
             {
                 tblHead.BackColor = Color.CadetBlue;
                 Text = Resources.msg_ListOfSuppliers;
-                mnuAdd.Enabled = btnNew.Enabled = MyTools.HavePrivilege(601);
+                mnuAdd.Enabled = btnNew.Enabled = MyTools.HavePrivilege(MyPrivileges.Supplier.Add);
                 mnuDelete.Enabled = btnRemove.Enabled =
-                    MyTools.HavePrivilege(602);
-                mnUpdate.Enabled = btnUpdate.Enabled = MyTools.HavePrivilege(603);
+                    MyTools.HavePrivilege(MyPrivileges.Supplier.Delete);
+                mnUpdate.Enabled = btnUpdate.Enabled = MyTools.HavePrivilege(MyPrivileges.Supplier.Edit);
             }
             else if (_accountType == MyTypes.AccountType.Workers)
             {
                 tblHead.BackColor = Color.LightSkyBlue;
                 Text = Resources.msg_ListOfWorkers;
-                mnuAdd.Enabled = btnNew.Enabled = MyTools.HavePrivilege(401);
-                mnuDelete.Enabled = btnRemove.Enabled = MyTools.HavePrivilege(402);
-                mnUpdate.Enabled = btnUpdate.Enabled = MyTools.HavePrivilege(403);
+                mnuAdd.Enabled = btnNew.Enabled = MyTools.HavePrivilege(MyPrivileges.Worker.Add);
+                mnuDelete.Enabled = btnRemove.Enabled = MyTools.HavePrivilege(MyPrivileges.Worker.Delete);
+                mnUpdate.Enabled = btnUpdate.Enabled = MyTools.HavePrivilege(MyPrivileges.Worker.Edit);
             }
 
             if (!txtSearch.WaterMarkText.EndsWith(" " + Text)) txtSearch.WaterMarkText += " " + Text;

@@ -40,8 +40,8 @@ namespace RestaurantHome.Uc
             {
                 // If either check fails, the method returns and the form never opens.
                 if (!MyTools.AllowAddTranx(50)) return;
-                if (!MyTools.HavePrivilege(701)) return;
-                var frm = new FrmManageItem(3, -1);
+                if (!MyTools.HavePrivilege(MyPrivileges.Stock.Add)) return;
+                var frm = new FrmManageItem(MyTypes.State.Insert, -1);
                 frm.ShowDialog();
                 GetData(false, false);
 
@@ -64,14 +64,13 @@ namespace RestaurantHome.Uc
         {
             try
             {
-                var v = viewstockBindingSource.Current;
-                var v1 = v as view_stock;
-                if (v1 == null) return;
-                if (!MyTools.HavePrivilege(702)) return;
+                var row = viewstockBindingSource.Current as view_stock;
+                if (row == null) return;
+                if (!MyTools.HavePrivilege(MyPrivileges.Stock.Delete)) return;
 
                 // The grid rows are view_stock, so the stock entity itself must be fetched before
                 // it can be removed.
-                stock item = _ctx.stocks.FirstOrDefault(s => s.Item_ID == v1.Item_ID);
+                stock item = _ctx.stocks.FirstOrDefault(s => s.Item_ID == row.Item_ID);
                 if (item == null) return;
 
                 var confirmResult =
@@ -116,11 +115,10 @@ namespace RestaurantHome.Uc
         {
             try
             {
-                var v = viewstockBindingSource.Current;
-                var v1 = v as view_stock;
-                if (v1 == null) return;
-                if (!MyTools.HavePrivilege(703)) return;
-                var frm = new FrmManageItem(5, v1.Item_ID);
+                var row = viewstockBindingSource.Current as view_stock;
+                if (row == null) return;
+                if (!MyTools.HavePrivilege(MyPrivileges.Stock.Edit)) return;
+                var frm = new FrmManageItem(MyTypes.State.Update, row.Item_ID);
                 frm.ShowDialog();
                 GetData(false, false);
 
@@ -184,10 +182,9 @@ namespace RestaurantHome.Uc
 
         private void MnuTransactions_Click(object sender, EventArgs e)
         {
-            var v = viewstockBindingSource.Current;
-            var v1 = v as view_stock;
-            if (v1 == null) return;
-            FrmDetailsStock frm = new FrmDetailsStock(v1.Item_ID);
+            var row = viewstockBindingSource.Current as view_stock;
+            if (row == null) return;
+            FrmDetailsStock frm = new FrmDetailsStock(row.Item_ID);
             frm.ShowDialog();
         }
 
@@ -250,7 +247,7 @@ CONCAT(UCASE(LEFT(Description, 1)), SUBSTRING(Description, 2));";
 
         private void MnuUpdatePrice_Click(object sender, EventArgs e)
         {
-            if (!MyTools.HavePrivilege(703)) return;
+            if (!MyTools.HavePrivilege(MyPrivileges.Stock.Edit)) return;
             try
             {
                 var lstStock = new List<view_stock>();
