@@ -483,7 +483,7 @@ namespace RestaurantHome.Manage
             resources.ApplyResources(this.txtGross, "txtGross");
             this.txtGross.Name = "txtGross";
             this.txtGross.ReadOnly = true;
-            this.txtGross.Enter += new System.EventHandler(this.txtSubtotal_Enter);
+            this.txtGross.Enter += new System.EventHandler(this.txtGross_Enter);
             // 
             // lblNotes
             // 
@@ -660,8 +660,8 @@ namespace RestaurantHome.Manage
             this.Controls.Add(this.pnlHeader);
             this.Name = "FrmManageInvoice";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.frmInvoice_Load);
-            this.Shown += new System.EventHandler(this.frmInvoice_Shown);
+            this.Load += new System.EventHandler(this.FrmManageInvoice_Load);
+            this.Shown += new System.EventHandler(this.FrmManageInvoice_Shown);
             this.pnlHeader.ResumeLayout(false);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();

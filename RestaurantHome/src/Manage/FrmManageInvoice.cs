@@ -56,11 +56,11 @@ namespace RestaurantHome.Manage
         /// invoiceId defaults to -100, the same marker used for rows with no stored detail. It is
         /// only read when state is 5.
         /// </summary>
-        public FrmManageInvoice(int state, int tranxIdId, int accountId, int invoiceId = -100)
+        public FrmManageInvoice(int state, int tranxId, int accountId, int invoiceId = -100)
         {
             InitializeComponent();
             _state = state;
-            _tranxId = tranxIdId;
+            _tranxId = tranxId;
             _aid = accountId;
             _invoiceId = invoiceId;
         }
@@ -103,7 +103,7 @@ namespace RestaurantHome.Manage
             r.Cells[colIsNew.Index].Value = 1;
             r.Cells[colRowIndex.Index].Value = -100;
 
-            if (item.Type == "BY_WEIGHT")
+            if (item.Type == MyTypes.ItemType.ByWeight)
                 r.Cells[colEquation.Index].Value = item.Weight + " " + item.Unit + " = " + item.Pack + " pcs.";
         }
 
@@ -119,11 +119,11 @@ namespace RestaurantHome.Manage
                 for (int i = 0; i < dataGridView1.RowCount; i++)
                 {
                     var row = dataGridView1.Rows[i];
-                    var stateId = CodeTecNumbers.GetIntegerNumber(row.Cells[colToDeletee.Index].EditedFormattedValue.ToString());
+                    var deleteFlag = CodeTecNumbers.GetIntegerNumber(row.Cells[colToDeletee.Index].EditedFormattedValue.ToString());
                     var qty = CodeTecNumbers.GetDoubleNumber(row.Cells[colQuantity.Index].EditedFormattedValue.ToString(), 15);
                     var price = CodeTecNumbers.GetDoubleNumber(row.Cells[colUnit_Price.Index].EditedFormattedValue.ToString(), 15);
 
-                    if (stateId == 1)
+                    if (deleteFlag == 1)
                         continue;
 
                     var subTotal = qty * price;
@@ -168,8 +168,8 @@ namespace RestaurantHome.Manage
             var count = 0;
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {
-                var stateId = CodeTecNumbers.GetIntegerNumber(row.Cells[colToDeletee.Index].EditedFormattedValue.ToString());
-                if (stateId != 1)
+                var deleteFlag = CodeTecNumbers.GetIntegerNumber(row.Cells[colToDeletee.Index].EditedFormattedValue.ToString());
+                if (deleteFlag != 1)
                     count++;
             }
             bdgCountItems.Text = string.Format(" {0} ", count);
@@ -208,16 +208,16 @@ namespace RestaurantHome.Manage
             try
             {
                 // An unsaved new invoice has nothing for a voucher to refer to.
-                if (_state == 3)
+                if (_state == MyTypes.State.Insert)
                 {
                     Msg.ShowWarningMessage(Resources.msg_SaveBeforePrinting);
                     return;
                 }
                 // Purchases open a payment voucher; every other type opens a receipt.
-                var voucherId = MyTransactions.Voucher.Receipt;
+                var voucherTranxId = MyTransactions.Voucher.Receipt;
                 if (_tranxId == MyTransactions.Invoice.Purchase)
-                    voucherId = MyTransactions.Voucher.Pay;
-                var frm = new FrmManageVoucher(3, voucherId, _aid);
+                    voucherTranxId = MyTransactions.Voucher.Pay;
+                var frm = new FrmManageVoucher(MyTypes.State.Insert, voucherTranxId, _aid);
                 frm.ShowDialog();
                 // The voucher changes the account balance, so the header is refreshed after the
                 // dialog closes.
@@ -231,7 +231,7 @@ namespace RestaurantHome.Manage
         {
             // Printing reads the stored invoice by ID, so it is refused while the invoice is new
             // or the Closed box was changed after the form was shown.
-            if (_changeOccur || _state == 3)
+            if (_changeOccur || _state == MyTypes.State.Insert)
             {
                 Msg.ShowWarningMessage(Resources.msg_SaveBeforePrinting);
             }
@@ -266,7 +266,7 @@ namespace RestaurantHome.Manage
                     return;
                 }
 
-                if (_state == 3)
+                if (_state == MyTypes.State.Insert)
                 {
                     _invoice.Account_ID = _aid;
                     _invoice.Closed = chkClosed.Checked ? 1 : 0;
@@ -306,10 +306,10 @@ namespace RestaurantHome.Manage
                         var priceCur1 = CodeTecNumbers.GetDoubleNumber(row.Cells[colPriceCur1.Index].EditedFormattedValue.ToString(), 3);
                         var priceCur2 = CodeTecNumbers.GetDoubleNumber(row.Cells[colPriceCur2.Index].EditedFormattedValue.ToString(), 3);
 
-                        var stateId = CodeTecNumbers.GetIntegerNumber(row.Cells[colToDeletee.Index].Value.ToString());
+                        var deleteFlag = CodeTecNumbers.GetIntegerNumber(row.Cells[colToDeletee.Index].Value.ToString());
                         // A new invoice has no stored detail behind a flagged row, so the row is
                         // simply dropped.
-                        if (stateId == 1)
+                        if (deleteFlag == 1)
                         {
                             dataGridView1.Rows.Remove(row);
                             i--;
@@ -336,13 +336,13 @@ namespace RestaurantHome.Manage
                         else
                             db = qty;
 
-                        var @extras = 0;
+                        var extras = 0;
                         // An extras row is linked through Row_ID to the grid row just above it.
                         // Other rows get -100.
-                        if (catId == MyStaticRecords.Category.ExtrasCategoryId) @extras = 1;
+                        if (catId == MyStaticRecords.Category.ExtrasCategoryId) extras = 1;
 
-                        var @rowId = -100;
-                        if (extras == 1) @rowId = row.Index - 1;
+                        var rowId = -100;
+                        if (extras == 1) rowId = row.Index - 1;
 
                         var invoiceDetail = new invoice_details
                         {
@@ -377,7 +377,7 @@ namespace RestaurantHome.Manage
                         UpdateStock(itemId, qty, _aid, price, rate1, portion, rate2, priceCur1, priceCur2);
                     }
                 }
-                else if (_state == 5)
+                else if (_state == MyTypes.State.Update)
                 {
                     // In edit mode the account, Ref and Shift_ID are kept from the stored invoice.
                     _invoice.Closed = chkClosed.Checked ? 1 : 0;
@@ -392,7 +392,7 @@ namespace RestaurantHome.Manage
                         Ref = _invoice.Ref + "",
                         Table_Number = 0,
                         Tranx_Type = Tools.MyClasses.ClsTransaction.GetName(_tranxId),
-                        Type = "Edit Invoice",
+                        Type = MyTypes.History.EditInvoice,
                         User = Tools.MyInformation.User.Username,
                         Item = ""
                     };
@@ -429,7 +429,7 @@ namespace RestaurantHome.Manage
                         var portion = CodeTecNumbers.GetDoubleNumber(row.Cells[colPortion.Index].EditedFormattedValue.ToString(), 3);
                         var priceCur1 = CodeTecNumbers.GetDoubleNumber(row.Cells[colPriceCur1.Index].EditedFormattedValue.ToString(), 3);
                         var priceCur2 = CodeTecNumbers.GetDoubleNumber(row.Cells[colPriceCur2.Index].EditedFormattedValue.ToString(), 3);
-                        var stateId = CodeTecNumbers.GetIntegerNumber(row.Cells[colToDeletee.Index].Value.ToString());
+                        var deleteFlag = CodeTecNumbers.GetIntegerNumber(row.Cells[colToDeletee.Index].Value.ToString());
 
                         if (_tranxId == MyTransactions.Invoice.Purchase)
                         {
@@ -447,24 +447,24 @@ namespace RestaurantHome.Manage
                         else
                             db = qty;
 
-                        var @extras = 0;
-                        if (catId == MyStaticRecords.Category.ExtrasCategoryId) @extras = 1;
+                        var extras = 0;
+                        if (catId == MyStaticRecords.Category.ExtrasCategoryId) extras = 1;
 
-                        var @rowId = -100;
-                        if (extras == 1) @rowId = row.Index - 1;
+                        var rowId = -100;
+                        if (extras == 1) rowId = row.Index - 1;
 
                         // A stored row flagged for deletion has its stock reversed by passing the
                         // negated stored quantity, not one edited in the grid. The deletion is then
                         // logged, and the row is removed from both the context and the grid. A row
                         // added and deleted during this edit has no stored detail, so it is only
                         // dropped from the grid.
-                        if (stateId == 1 && detailId == -100)
+                        if (deleteFlag == 1 && detailId == -100)
                         {
                             dataGridView1.Rows.Remove(row);
                             i--;
                         }
                         else
-                        if (stateId == 1)
+                        if (deleteFlag == 1)
                         {
                             var invoiceDetail = _ctx.invoice_details.First(s => s.ID == detailId);
                             qty = Math.Abs(invoiceDetail.CreditQty) > 0 ? invoiceDetail.CreditQty : invoiceDetail.DebitQty;
@@ -478,7 +478,7 @@ namespace RestaurantHome.Manage
                                 Ref = _invoice.Ref + "",
                                 Table_Number = 0,
                                 Tranx_Type = Tools.MyClasses.ClsTransaction.GetName(_tranxId),
-                                Type = "Delete Invoice Item",
+                                Type = MyTypes.History.DeleteInvoiceItem,
                                 User = Tools.MyInformation.User.Username,
                                 Item = ""
                             };
@@ -521,8 +521,8 @@ namespace RestaurantHome.Manage
                                 Unit_Price = price,
                                 Vat_Perc = 0,
                                 Notes = "",
-                                Row_ID = @rowId,
-                                Extras = @extras
+                                Row_ID = rowId,
+                                Extras = extras
                             };
 
                             _invoice.invoice_details.Add(invoiceDetail);
@@ -541,9 +541,9 @@ namespace RestaurantHome.Manage
 
                 Msg.ShowOkMessage();
 
-                if (_state == 3)
+                if (_state == MyTypes.State.Insert)
                 {
-                    _state = 5;
+                    _state = MyTypes.State.Update;
                     if (string.IsNullOrEmpty(txtRef.Text.Trim()))
                         txtRef.Text = _nextRef + "";
                     // The reload below finds the invoice by the ID the database gave it.
@@ -563,7 +563,7 @@ namespace RestaurantHome.Manage
             {
                 // A failed add must not leave its invoice, details and stock changes pending in
                 // the context, or the next save would add them again.
-                if (_state == 3)
+                if (_state == MyTypes.State.Insert)
                 {
                     _ctx.Dispose();
                     _ctx = new Restaurant_POS_Entities();
@@ -582,7 +582,7 @@ namespace RestaurantHome.Manage
         /// Setup that needs no combo data: column headers named after the first two currencies, and
         /// columns and fields shown by transaction type. Currencies must hold at least two entries.
         /// </summary>
-        private void frmInvoice_Load(object sender, EventArgs e)
+        private void FrmManageInvoice_Load(object sender, EventArgs e)
         {
             try
             {
@@ -604,7 +604,7 @@ namespace RestaurantHome.Manage
                 colLastCostCur2.HeaderText = Resources.msg_Cost + " " + second;
                 colPriceCur1.HeaderText = Resources.msg_Price + " " + first;
                 colPriceCur2.HeaderText = Resources.msg_Price + " " + second;
-                lblRate2.Text = "Rate " + @second;
+                lblRate2.Text = "Rate " + second;
                 txtRate2.Text = MyInformation.Currencies[1].Rate + "";
 
                 // Sale price columns appear only for purchases when the setting allows editing
@@ -646,7 +646,7 @@ namespace RestaurantHome.Manage
         /// Loads combo data, sets the default price type and, when editing, loads the stored
         /// invoice.
         /// </summary>
-        private void frmInvoice_Shown(object sender, EventArgs e)
+        private void FrmManageInvoice_Shown(object sender, EventArgs e)
         {
             try
             {
@@ -665,14 +665,14 @@ namespace RestaurantHome.Manage
                 else
                     cbxPriceType.SelectedIndex = MyStaticRecords.PriceType.CostPriceId - 1;
 
-                if (_state == 3) // Add
+                if (_state == MyTypes.State.Insert) // Add
                 {
                     txtRate2.Text = MyInformation.Currencies[1].Rate + "";
                     _nextRef = MyConnection.GetNextAutoNb("invoices");
                     _invoice = new invoice { Shift_ID = 0 };
                     _invoiceDetails = new List<invoice_details>();
                 }
-                else if (_state == 5) // Edit
+                else if (_state == MyTypes.State.Update) // Edit
                 {
                     _invoice = _ctx.invoices.Where(i => i.ID == this._invoiceId).First();
                     // A linked table order only supplies the table number shown. It is not saved
@@ -830,7 +830,7 @@ namespace RestaurantHome.Manage
                 _changeOccur = true;
         }
 
-        #region Fixed Event Methods
+        #region Event Methods
 
         /// <summary>
         /// Handler for the item picker. Nothing is added when the dialog is cancelled or returns no
@@ -841,17 +841,16 @@ namespace RestaurantHome.Manage
             if (!e.Success || e.ItemChosen == null) return;
             try
             {
-                var item = e.ItemChosen;
-                AddRecord(item);
+                AddRecord(e.ItemChosen);
             }
             catch (Exception ex) { Msg.ShowErrorMessageWithLog(ex); }
 
             CalculateAllRowTotals();
         }
 
-        #endregion Fixed Event Methods
+        #endregion Event Methods
 
-        #region Fixed Methods
+        #region Methods
 
         /// <summary>
         /// Rebuilds the grid from _invoiceDetails, taking category, on-hand quantity, pack and type
@@ -887,7 +886,7 @@ namespace RestaurantHome.Manage
                     row.Cells[colIsNew.Index].Value = 0;
                     row.Cells[colRowIndex.Index].Value = detail.Row_ID;
 
-                    if (stock.Type == "BY_WEIGHT")
+                    if (stock.Type == MyTypes.ItemType.ByWeight)
                         row.Cells[colEquation.Index].Value = stock.Weight + " " + stock.Unit + " = " + stock.Pack + " pcs.";
                 }
             }
@@ -952,7 +951,7 @@ namespace RestaurantHome.Manage
             CodeTecNumbers.SetOnlyDigit(sender, e);
         }
 
-        private void txtSubtotal_Enter(object sender, EventArgs e)
+        private void txtGross_Enter(object sender, EventArgs e)
         {
             CalculateAllRowTotals();
         }
@@ -989,7 +988,7 @@ namespace RestaurantHome.Manage
                         Ref = _invoice.Ref + "",
                         Table_Number = 0,
                         Tranx_Type = Tools.MyClasses.ClsTransaction.GetName(_tranxId),
-                        Type = "Edit Invoice Item",
+                        Type = MyTypes.History.EditInvoiceItem,
                         User = Tools.MyInformation.User.Username,
                         Item = item.Description
                     };
@@ -1094,7 +1093,7 @@ namespace RestaurantHome.Manage
             { Msg.ShowErrorMessageWithLog(ex); }
         }
 
-        #endregion Fixed Methods
+        #endregion Methods
 
         /// <summary>
         /// While the second currency is selected, the rate typed for it is also rate 2, so rate 2

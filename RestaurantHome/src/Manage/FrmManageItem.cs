@@ -76,7 +76,7 @@ namespace RestaurantHome.Manage
                     return;
                 }
 
-                if (_state == 3)
+                if (_state == MyTypes.State.Insert)
                 {
                     _item = new stock();
                     _ctx.stocks.Add(_item);
@@ -133,7 +133,7 @@ namespace RestaurantHome.Manage
                 lblCostCur2.Text = Properties.Resources.msg_Cost + " " + MyInformation.Currencies[1].Name;
                 lblPriceCur2.Text = Properties.Resources.msg_Price + " " + MyInformation.Currencies[1].Name;
 
-                if (_state == 5)
+                if (_state == MyTypes.State.Update)
                     LoadData();
             }
             catch (Exception ex)

@@ -80,7 +80,7 @@ namespace RestaurantHome.Manage
             resources.ApplyResources(this.txtPin, "txtPin");
             this.txtPin.Name = "txtPin";
             this.txtPin.UseSystemPasswordChar = true;
-            this.txtPin.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPassword_KeyPress);
+            this.txtPin.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPin_KeyPress);
             // 
             // lblUsername
             // 

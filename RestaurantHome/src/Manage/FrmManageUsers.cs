@@ -46,7 +46,7 @@ namespace RestaurantHome.Manage
                 _selectedPrivileges = new List<int>();
                 GetCheckedCheckbox(tblPrivs);
 
-                if (_state == 3)
+                if (_state == MyTypes.State.Insert)
                 {
                     List<user_login> users = _ctx.user_login.ToList();
                     if (users.Exists(s => s.Password == txtPin.Text.Trim() || s.Username == txtUsername.Text.Trim()))
@@ -104,7 +104,7 @@ namespace RestaurantHome.Manage
         {
             LoadPrivileges();
 
-            if (_state == 5)
+            if (_state == MyTypes.State.Update)
                 LoadData();
         }
 
@@ -160,38 +160,38 @@ namespace RestaurantHome.Manage
 
                 switch (par.Type)
                 {
-                    case 1:
+                    case (int)MyTypes.MenuType.File:
                         flwFile.Controls.Add(chk);
                         break;
-                    case 2:
+                    case (int)MyTypes.MenuType.Other:
                         flwOthers.Controls.Add(chk);
                         break;
-                    case 3:
+                    case (int)MyTypes.MenuType.Company:
                         flwCompany.Controls.Add(chk);
                         break;
-                    case 6:
+                    case (int)MyTypes.MenuType.Supplier:
                         flwSuppliers.Controls.Add(chk);
                         break;
-                    case 4:
+                    case (int)MyTypes.MenuType.Worker:
                         flwWorkers.Controls.Add(chk);
                         break;
-                    case 5:
+                    case (int)MyTypes.MenuType.Customer:
                         flwCustomers.Controls.Add(chk);
                         break;
-                    case 7:
+                    case (int)MyTypes.MenuType.Stock:
                         flwStock.Controls.Add(chk);
                         break;
-                    case 8:
+                    case (int)MyTypes.MenuType.Transactions:
                         flwTransactions.Controls.Add(chk);
                         break;
-                    case 9:
+                    case (int)MyTypes.MenuType.Reports:
                         flwReports.Controls.Add(chk);
                         break;
                 }
             }
         }
 
-        private void txtPassword_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtPin_KeyPress(object sender, KeyPressEventArgs e)
         {
             ElveVoNumbers.SetOnlyDigit(sender, e);
         }

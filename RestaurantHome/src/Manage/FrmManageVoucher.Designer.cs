@@ -189,7 +189,7 @@ namespace RestaurantHome.Manage {
             this.txtRef.Name = "txtRef";
             this.txtRef.ReadOnly = true;
             this.txtRef.TextChanged += new System.EventHandler(this.txtRef_TextChanged);
-            this.txtRef.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInvoiceNumber_KeyPress);
+            this.txtRef.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtRef_KeyPress);
             // 
             // lblRate2
             // 
@@ -201,7 +201,7 @@ namespace RestaurantHome.Manage {
             resources.ApplyResources(this.txtRate1, "txtRate1");
             this.tblLayoutPaymentDetails.SetColumnSpan(this.txtRate1, 2);
             this.txtRate1.Name = "txtRate1";
-            this.txtRate1.TextChanged += new System.EventHandler(this.txtCurrencyRate_TextChanged);
+            this.txtRate1.TextChanged += new System.EventHandler(this.txtRate1_TextChanged);
             // 
             // txtRate2
             // 
@@ -302,9 +302,9 @@ namespace RestaurantHome.Manage {
             this.MinimizeBox = false;
             this.Name = "FrmManageVoucher";
             this.ShowInTaskbar = false;
-            this.Load += new System.EventHandler(this.frmVouchers_Load);
-            this.Shown += new System.EventHandler(this.frmVouchers_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmVouchers_KeyDown);
+            this.Load += new System.EventHandler(this.FrmManageVoucher_Load);
+            this.Shown += new System.EventHandler(this.FrmManageVoucher_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmManageVoucher_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
             this.grpPaymentDetails.ResumeLayout(false);
             this.tblLayoutPaymentDetails.ResumeLayout(false);

@@ -18,10 +18,10 @@ namespace RestaurantHome.Manage {
         /// state 3 creates a new voucher on save; state 5 loads voucherId in Shown. voucherId is
         /// only read in those paths.
         /// </summary>
-        public FrmManageVoucher(int state, int tranxIdId, int accountId, int voucherId = -100) {
+        public FrmManageVoucher(int state, int tranxId, int accountId, int voucherId = -100) {
             InitializeComponent();
             _currState = state;
-            _tranxId = tranxIdId;
+            _tranxId = tranxId;
             _currAccountId = accountId;
             _currVoucherId = voucherId;
         }
@@ -97,7 +97,7 @@ namespace RestaurantHome.Manage {
             _Calculate_amount_lc();
 
             try {
-                if (_currState == 3) {
+                if (_currState == MyTypes.State.Insert) {
                     _currVoucher = new voucher();
                     _ctx.Entry(_currVoucher).State = EntityState.Added;
                 } else {
@@ -113,7 +113,7 @@ namespace RestaurantHome.Manage {
                         Ref = _currVoucher.Ref.ToString(),
                         Table_Number = 0,
                         Tranx_Type = ClsTransaction.GetName(_tranxId),
-                        Type = "Edit Voucher",
+                        Type = MyTypes.History.EditVoucher,
                         User = MyInformation.User.Username,
                         Item = ""
                     };
@@ -143,7 +143,7 @@ namespace RestaurantHome.Manage {
                 _ctx.Dispose();
                 _ctx = new Restaurant_POS_Entities();
                 // For a new voucher, its ID is the one the database gave it.
-                if (_currState == 3)
+                if (_currState == MyTypes.State.Insert)
                     _currVoucherId = _currVoucher.ID;
 
                 var r = MyInformation.Msg.ShowQuestionMessage(Resources.msg_Saved + "\n\n" + Resources.msg_DoYouWantToPrint, MessageBoxButtons.YesNo);
@@ -183,7 +183,7 @@ namespace RestaurantHome.Manage {
             try {
                 // The report loads the voucher by ID, so a new voucher or unsaved edits must be
                 // saved first.
-                if (_currState == 3 || _changeExist) {
+                if (_currState == MyTypes.State.Insert || _changeExist) {
                     MyInformation.Msg.ShowWarningMessage(Resources.msg_SaveBeforePrinting);
                     return;
                 }
@@ -211,7 +211,7 @@ namespace RestaurantHome.Manage {
                     id = c.ID,
                     rate = c.Rate
                 };
-                // Setting this fires txtCurrencyRate_TextChanged, which recalculates the local
+                // Setting this fires txtRate1_TextChanged, which recalculates the local
                 // amount.
                 txtRate1.Text = _currCurrency.rate.ToString();
             }
@@ -230,13 +230,13 @@ namespace RestaurantHome.Manage {
         /// <summary>
         /// KeyPreview is on, so Ctrl+S saves from any control.
         /// </summary>
-        private void frmVouchers_KeyDown(object sender, KeyEventArgs e) {
+        private void FrmManageVoucher_KeyDown(object sender, KeyEventArgs e) {
             //  Save Record
             if (e.Control && e.KeyCode == Keys.S)
                 _Save();
         }
 
-        private void frmVouchers_Load(object sender, EventArgs e) {
+        private void FrmManageVoucher_Load(object sender, EventArgs e) {
             try {
                 _ctx = new Restaurant_POS_Entities();
 
@@ -246,21 +246,19 @@ namespace RestaurantHome.Manage {
                 txtType.Text = ClsTransaction.GetName(_tranxId);
 
                 // The second currency entry supplies rate 2.
-                var closingAccountCurrency = MyInformation.Currencies[1];
-                lblRate2.Text = "Rate " + closingAccountCurrency.Name;
-                txtRate2.Text = closingAccountCurrency.Rate.ToString();
+                var secondCurrency = MyInformation.Currencies[1];
+                lblRate2.Text = "Rate " + secondCurrency.Name;
+                txtRate2.Text = secondCurrency.Rate.ToString();
 
                 if (_tranxId == MyTransactions.Voucher.Expense || _tranxId == MyTransactions.Voucher.Income) {
                     grpContactDetails.Visible = false;
                     lblRef.Hide();
                     txtRef.Hide();
-                    lblRef.Hide();
                     btnAddInvoiceRef.Hide();
-                    txtRef.Hide();
                 }
 
                 // Accounts with TID 1 have no invoice reference.
-                if (_currAccount.TID == 1) {
+                if (_currAccount.TID == (int)MyTypes.AccountType.Workers) {
                     lblRef.Hide();
                     btnAddInvoiceRef.Hide();
                     txtRef.Hide();
@@ -271,7 +269,7 @@ namespace RestaurantHome.Manage {
             }
         }
 
-        private void frmVouchers_Shown(object sender, EventArgs e) {
+        private void FrmManageVoucher_Shown(object sender, EventArgs e) {
             try {
                 //  Bind combos
                 cbxCurrency.DataSource = _ctx.currencies.ToList();
@@ -279,7 +277,7 @@ namespace RestaurantHome.Manage {
                 cbxCurrency.ValueMember = "ID";
                 txtAccount.Text = _currAccount.Name;
 
-                if (_currState == 5) {
+                if (_currState == MyTypes.State.Update) {
                     _currVoucher = _ctx.vouchers.Where(i => i.ID == _currVoucherId).FirstOrDefault();
                     if (_currVoucher == null) {
                         _currVoucher = new voucher();
@@ -333,7 +331,7 @@ namespace RestaurantHome.Manage {
                 _changeExist = true;
         }
 
-        private void txtCurrencyRate_TextChanged(object sender, EventArgs e) {
+        private void txtRate1_TextChanged(object sender, EventArgs e) {
             try {
                 _Calculate_amount_lc();
                 // Index 1 is taken to be the same currency as rate 2, so rate 2 follows rate 1.
@@ -344,7 +342,7 @@ namespace RestaurantHome.Manage {
             }
         }
 
-        private void txtInvoiceNumber_KeyPress(object sender, KeyPressEventArgs e) {
+        private void txtRef_KeyPress(object sender, KeyPressEventArgs e) {
             CodeTecNumbers.SetOnlyDigit(sender, e);
         }
 

@@ -40,7 +40,7 @@ namespace RestaurantHome.Manage
 
             try
             {
-                if (_state == 3)
+                if (_state == MyTypes.State.Insert)
                 {
                     _account = new account { TID = (int)_accountType, CreatedDate = DateTime.Today };
                     _ctx.accounts.Add(_account);
@@ -80,7 +80,7 @@ namespace RestaurantHome.Manage
             // Salary and work minutes only belong to workers.
             lblSalary.Visible = txtSalary.Visible = lblMinutes.Visible = numMinutes.Visible =
                 _accountType == MyTypes.AccountType.Workers;
-            if (_state == 5)
+            if (_state == MyTypes.State.Update)
                 LoadData();
         }
 
