@@ -187,8 +187,8 @@ namespace RestaurantPOS
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "FrmViewTables";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.View_Tables_Load);
-            this.Shown += new System.EventHandler(this.View_Tables_Shown);
+            this.Load += new System.EventHandler(this.FrmViewTables_Load);
+            this.Shown += new System.EventHandler(this.FrmViewTables_Shown);
             this.tblHeader.ResumeLayout(false);
             this.tblHeader.PerformLayout();
             this.ResumeLayout(false);

@@ -271,12 +271,12 @@ namespace RestaurantPOS
             }
         }
 
-        private  void View_Tables_Load(object sender, EventArgs e)
+        private void FrmViewTables_Load(object sender, EventArgs e)
         {
             
         }
 
-        private void View_Tables_Shown(object sender, EventArgs e)
+        private void FrmViewTables_Shown(object sender, EventArgs e)
         {
             LoadTables();
         }

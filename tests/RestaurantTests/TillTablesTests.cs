@@ -76,7 +76,7 @@ namespace RestaurantTests
         {
             using (var frm = new FrmViewTables())
             {
-                Run(frm, "View_Tables_Shown");
+                Run(frm, "FrmViewTables_Shown");
                 DatabaseFixture.Scalar($"UPDATE tables SET Status = {MyTypes.TableStatus.Opened} WHERE Table_Number = {MyStaticRecords.NoTablePos}");
                 Run(frm, "btnRefreshTables_Click");
                 var takeAway = Get<Panel>(frm, "pnlTakeAway").Controls.OfType<Button>().Single();
@@ -94,7 +94,7 @@ namespace RestaurantTests
                 Dialogs.Answer(DialogResult.OK);
                 using (var frm = new FrmViewTables())
                 {
-                    Run(frm, "View_Tables_Shown");
+                    Run(frm, "FrmViewTables_Shown");
                     var table = Get<FlowLayoutPanel>(frm, "flwTables").Controls.OfType<Button>().First();
                     frm.GetType().GetMethod("ListenerButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { table, EventArgs.Empty });
                 }
@@ -113,7 +113,7 @@ namespace RestaurantTests
             RestaurantPOS.Properties.Settings.Default.Table_Columns = 5;
             using (var frm = new FrmViewTables())
             {
-                Run(frm, "View_Tables_Shown");
+                Run(frm, "FrmViewTables_Shown");
                 for (var i = 0; i < 3; i++) Run(frm, "btnNext_Click");
                 Assert.Equal(Enumerable.Range(11, 10).Select(n => n.ToString()), Get<FlowLayoutPanel>(frm, "flwTables").Controls.Cast<Control>().Select(c => c.Name));
             }
