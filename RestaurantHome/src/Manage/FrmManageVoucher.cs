@@ -51,7 +51,7 @@ namespace RestaurantHome.Manage {
         /// Recomputes the local-currency value from the typed amount and rate 1. For example,
         /// amount 200 at rate 1500 gives 300000.
         /// </summary>
-        private void _Calculate_amount_lc() {
+        private void CalculateAmountLc() {
             var strAmount = txtAmount.Text.RemoveNoneDigitChars();
             var dblRate = CodeTecNumbers.GetDoubleNumber(txtRate1.Text, 10);
             var dblAmount = CodeTecNumbers.GetDoubleNumber(strAmount, 3);
@@ -59,7 +59,7 @@ namespace RestaurantHome.Manage {
             txtAmountLC.Text = CodeTecNumbers.SetCommas(dblAmountLc);
         }
 
-        private void _Change_Rate() {
+        private void ChangeRate() {
             foreach (var c in MyInformation.Currencies) {
                 if (c.Name != cbxCurrency.Text) continue;
                 txtRate1.Text = c.Rate.ToString();
@@ -67,7 +67,7 @@ namespace RestaurantHome.Manage {
             }
         }
 
-        private void _Get_Overall() {
+        private void GetOverallBalance() {
             var accountBalance = MyAccountsManager.GetAccountBalance(_currAccount.ID);
             txtBalance.Text = CodeTecNumbers.SetCommas(accountBalance);
         }
@@ -76,7 +76,7 @@ namespace RestaurantHome.Manage {
         /// Zero rates are rejected before the empty-field check. Rates parse to 10 decimals,
         /// amounts to 3.
         /// </summary>
-        private void _Save() {
+        private void Save() {
             var dblRate1 = CodeTecNumbers.GetDoubleNumber(txtRate1.Text, 10);
             var dblRate2 = CodeTecNumbers.GetDoubleNumber(txtRate2.Text, 10);
 
@@ -94,7 +94,7 @@ namespace RestaurantHome.Manage {
             }
             errorProvider1.Clear();
 
-            _Calculate_amount_lc();
+            CalculateAmountLc();
 
             try {
                 if (_currState == MyTypes.State.Insert) {
@@ -198,7 +198,7 @@ namespace RestaurantHome.Manage {
         }
 
         private void btnSave_Click(object sender, EventArgs e) {
-            _Save();
+            Save();
         }
 
         private void cbxCurrency_SelectedIndexChanged(object sender, EventArgs e) {
@@ -233,7 +233,7 @@ namespace RestaurantHome.Manage {
         private void FrmManageVoucher_KeyDown(object sender, KeyEventArgs e) {
             //  Save Record
             if (e.Control && e.KeyCode == Keys.S)
-                _Save();
+                Save();
         }
 
         private void FrmManageVoucher_Load(object sender, EventArgs e) {
@@ -302,7 +302,7 @@ namespace RestaurantHome.Manage {
                     txtAmountLC.Text = CodeTecNumbers.SetCommas(lc);
                 }
 
-                _Get_Overall();
+                GetOverallBalance();
                 _formShown = true;
                 txtAmount.Focus();
             }
@@ -321,11 +321,11 @@ namespace RestaurantHome.Manage {
         }
 
         private void txtAmount_Leave(object sender, EventArgs e) {
-            _Calculate_amount_lc();
+            CalculateAmountLc();
         }
 
         private void txtAmount_TextChanged(object sender, EventArgs e) {
-            _Calculate_amount_lc();
+            CalculateAmountLc();
 
             if (_formShown)
                 _changeExist = true;
@@ -333,7 +333,7 @@ namespace RestaurantHome.Manage {
 
         private void txtRate1_TextChanged(object sender, EventArgs e) {
             try {
-                _Calculate_amount_lc();
+                CalculateAmountLc();
                 // Index 1 is taken to be the same currency as rate 2, so rate 2 follows rate 1.
                 if (cbxCurrency.SelectedIndex == 1) txtRate2.Text = txtRate1.Text;
             }
