@@ -91,7 +91,7 @@ namespace RestaurantPOS
             this.txtDiscountPerc.Name = "txtDiscountPerc";
             this.txtDiscountPerc.Style = Syncfusion.Windows.Forms.Tools.TextBoxExt.theme.Office2010;
             this.txtDiscountPerc.ThemeName = "Office2010";
-            this.txtDiscountPerc.TextChanged += new System.EventHandler(this._Calculate_TextChanged);
+            this.txtDiscountPerc.TextChanged += new System.EventHandler(this.Calculate_TextChanged);
             // 
             // btnCancel
             // 
@@ -143,7 +143,7 @@ namespace RestaurantPOS
             this.txtCashTendered.Name = "txtCashTendered";
             this.txtCashTendered.Style = Syncfusion.Windows.Forms.Tools.TextBoxExt.theme.Office2010;
             this.txtCashTendered.ThemeName = "Office2010";
-            this.txtCashTendered.TextChanged += new System.EventHandler(this._Calculate_TextChanged);
+            this.txtCashTendered.TextChanged += new System.EventHandler(this.Calculate_TextChanged);
             // 
             // lblCashTendered
             // 

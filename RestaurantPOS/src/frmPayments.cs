@@ -32,7 +32,7 @@ namespace RestaurantPOS
         }
         #endregion Constructor
         #region Methods
-        private void _Calculate(bool changeCashTenderedFromDelivery = false)
+        private void Calculate(bool changeCashTenderedFromDelivery = false)
         {
             try
             {
@@ -53,7 +53,7 @@ namespace RestaurantPOS
                     _cashTendered = txtCashTendered.DoubleValue;
                 }
 
-                // Negative means change is due. Zero or below counts as fully paid in _Pay.
+                // Negative means change is due. Zero or below counts as fully paid in Pay.
                 _cashRemaining = _subtotalAfterDiscount - _cashTendered;
                 txtCashRemaining.DoubleValue = _cashRemaining;
             }
@@ -63,9 +63,9 @@ namespace RestaurantPOS
             }
         }
 
-        private void _Calculate_TextChanged(object sender, EventArgs e)
+        private void Calculate_TextChanged(object sender, EventArgs e)
         {
-            _Calculate();
+            Calculate();
         }
 
         private void DiscountKeypad_KeypadNumber(object sender, KeypadEventArgs e)
@@ -84,12 +84,12 @@ namespace RestaurantPOS
             }
         }
 
-        private void _Pay()
+        private void Pay()
         {
             try
             {
                 // Recompute from the boxes so the event carries the figures currently shown.
-                _Calculate();
+                Calculate();
 
                 // A negative remainder is change owed and is passed on as CashRemaining.
                 if (_cashRemaining <= 0)
@@ -156,7 +156,7 @@ namespace RestaurantPOS
 
         private void btnPay_Click(object sender, EventArgs e)
         {
-            _Pay();
+            Pay();
         }
 
         private void F_ChooseAccount(object sender, MyEvents.ChooseAccountEventArgs e)
@@ -191,7 +191,7 @@ namespace RestaurantPOS
         private void TxtAmount_TextChanged(object sender, EventArgs e)
         {
             // Passes true so cash tendered follows the new total.
-            _Calculate(true);
+            Calculate(true);
         }
 
         private void DeliveryKeypad_KeypadNumber(object sender, KeypadEventArgs e)
@@ -207,7 +207,7 @@ namespace RestaurantPOS
             // KeyPreview is on, so Ctrl+P reaches the form even when a child control has focus.
             if (e.Control && e.KeyCode == Keys.P)
             {
-                _Pay();
+                Pay();
             }
         }
 

@@ -63,7 +63,7 @@ namespace RestaurantTests
             var pay = Payment(order, 100);
             Field<Syncfusion.Windows.Forms.Tools.DoubleTextBox>(pay, "txtDiscountPerc").Text = "10";
             Field<Syncfusion.Windows.Forms.Tools.DoubleTextBox>(pay, "txtCashTendered").Text = "100";
-            Call(pay, "_Pay");
+            Call(pay, "Pay");
 
             var inv = OrderInvoice(4);
             Assert.Equal(90d, Convert.ToDouble(DatabaseFixture.Scalar("SELECT Total FROM invoices WHERE Closed = 1 AND Discount = 10 AND ID = " + inv)));
@@ -78,7 +78,7 @@ namespace RestaurantTests
             var pay = Payment(order, 100);
             Field<Syncfusion.Windows.Forms.Tools.DoubleTextBox>(pay, "txtCashTendered").Text = "50";
             Dialogs.Answer(DialogResult.OK);
-            Call(pay, "_Pay");
+            Call(pay, "Pay");
 
             Assert.Contains(Dialogs.Shown, s => s.StartsWith(RestaurantPOS.Properties.Resources.msg_EnterPaidAmount));
             Assert.Equal(0, Convert.ToInt32(DatabaseFixture.Scalar("SELECT Closed FROM invoices WHERE ID = " + OrderInvoice(5))));
@@ -89,7 +89,7 @@ namespace RestaurantTests
         {
             var order = Send(6);
             var pay = Payment(order, 100);
-            Call(pay, "_Pay");
+            Call(pay, "Pay");
             Dialogs.Answer(DialogResult.Yes);
             Call(order, "btnCloseDay_Click", null, EventArgs.Empty);
 
