@@ -25,7 +25,7 @@ namespace RestaurantHome.Manage
         /// must not be kept across a save.
         /// </summary>
         private Restaurant_POS_Entities _ctx = new Restaurant_POS_Entities();
-        private readonly int _aid;
+        private readonly int _accountId;
         /// <summary>
         /// Transaction type constant from MyTransactions.Invoice. It decides the stock direction,
         /// the debit or credit side, and which fields are shown.
@@ -61,7 +61,7 @@ namespace RestaurantHome.Manage
             InitializeComponent();
             _state = state;
             _tranxId = tranxId;
-            _aid = accountId;
+            _accountId = accountId;
             _invoiceId = invoiceId;
         }
 
@@ -217,7 +217,7 @@ namespace RestaurantHome.Manage
                 var voucherTranxId = MyTransactions.Voucher.Receipt;
                 if (_tranxId == MyTransactions.Invoice.Purchase)
                     voucherTranxId = MyTransactions.Voucher.Pay;
-                var frm = new FrmManageVoucher(MyTypes.State.Insert, voucherTranxId, _aid);
+                var frm = new FrmManageVoucher(MyTypes.State.Insert, voucherTranxId, _accountId);
                 frm.ShowDialog();
                 // The voucher changes the account balance, so the header is refreshed after the
                 // dialog closes.
@@ -268,7 +268,7 @@ namespace RestaurantHome.Manage
 
                 if (_state == MyTypes.State.Insert)
                 {
-                    _invoice.Account_ID = _aid;
+                    _invoice.Account_ID = _accountId;
                     _invoice.Closed = chkClosed.Checked ? 1 : 0;
                     _invoice.Closed_Day = 0;
                     _invoice.Currency_ID = _curId;
@@ -346,7 +346,7 @@ namespace RestaurantHome.Manage
 
                         var invoiceDetail = new invoice_details
                         {
-                            Account_ID = _aid,
+                            Account_ID = _accountId,
                             Barcode = barcode,
                             Cost_Price_LC = cost,
                             Cost_Price_Cur_2 = costCur2,
@@ -374,7 +374,7 @@ namespace RestaurantHome.Manage
                         _invoice.invoice_details.Add(invoiceDetail);
                         // Stock changes in the same context as the new detail, so one SaveChanges
                         // writes both.
-                        UpdateStock(itemId, qty, _aid, price, rate1, portion, rate2, priceCur1, priceCur2);
+                        UpdateStock(itemId, qty, _accountId, price, rate1, portion, rate2, priceCur1, priceCur2);
                     }
                 }
                 else if (_state == MyTypes.State.Update)
@@ -468,7 +468,7 @@ namespace RestaurantHome.Manage
                         {
                             var invoiceDetail = _ctx.invoice_details.First(s => s.ID == detailId);
                             qty = Math.Abs(invoiceDetail.CreditQty) > 0 ? invoiceDetail.CreditQty : invoiceDetail.DebitQty;
-                            UpdateStock(itemId, -qty, _aid, price, rate1, portion, rate2, priceCur1, priceCur2);
+                            UpdateStock(itemId, -qty, _accountId, price, rate1, portion, rate2, priceCur1, priceCur2);
                             var hs = new history
                             {
                                 Date = _invoice.Date,
@@ -500,7 +500,7 @@ namespace RestaurantHome.Manage
                             // add mode.
                             var invoiceDetail = new invoice_details
                             {
-                                Account_ID = _aid,
+                                Account_ID = _accountId,
                                 Barcode = barcode,
                                 Cost_Price_LC = cost,
                                 Cost_Price_Cur_2 = costCur2,
@@ -526,7 +526,7 @@ namespace RestaurantHome.Manage
                             };
 
                             _invoice.invoice_details.Add(invoiceDetail);
-                            UpdateStock(itemId, qty, _aid, price, rate1, portion, rate2, priceCur1, priceCur2);
+                            UpdateStock(itemId, qty, _accountId, price, rate1, portion, rate2, priceCur1, priceCur2);
                         }
                     }
                 }
@@ -595,7 +595,7 @@ namespace RestaurantHome.Manage
                     pbxLogo.Image = new Bitmap(ms);
                 }
 
-                _account = _ctx.accounts.First(a => a.ID == _aid);
+                _account = _ctx.accounts.First(a => a.ID == _accountId);
                 lblAccount.Text = _account.Name;
                 lblType.Text = ClsTransaction.GetName(_tranxId);
                 var first = MyInformation.Currencies[0].Name;
