@@ -67,11 +67,16 @@ namespace RestaurantTests
             using (var bitmap = new System.Drawing.Bitmap(300, 400))
             using (var graphics = System.Drawing.Graphics.FromImage(bitmap))
             {
+                // What a print run under Mono hands the handler: an empty clip, the page drawn in
+                // points (MyTools.SetMonoPrintUnit), and an A4 page and its margins.
+                graphics.SetClip(System.Drawing.Rectangle.Empty);
+                graphics.PageUnit = System.Drawing.GraphicsUnit.Point;
                 Show(form, new DateTime(2001, 6, 1));
-                var page = new System.Drawing.Rectangle(0, 0, 300, 400);
+                var margins = new System.Drawing.Rectangle(100, 100, 627, 969);
+                var page = new System.Drawing.Rectangle(0, 0, 827, 1169);
                 var pages = 0;
                 System.Drawing.Printing.PrintPageEventArgs args;
-                do form.PrintReceiptPage(null, args = new System.Drawing.Printing.PrintPageEventArgs(graphics, page, page, null));
+                do form.PrintReceiptPage(null, args = new System.Drawing.Printing.PrintPageEventArgs(graphics, margins, page, null));
                 while (++pages < 10 && args.HasMorePages);
                 Assert.InRange(pages, 2, 9);
             }

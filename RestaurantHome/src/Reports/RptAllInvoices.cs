@@ -151,9 +151,10 @@ namespace RestaurantHome.Reports
             foreach (var i in groups)
             {
                 // Rows printed on earlier pages count in the total only. A row goes to the next
-                // page unless a cashier and a type header, the row and the total fit below it.
+                // page unless a cashier and a type header, the row and the total fit below it. The
+                // page's bounds are in hundredths of an inch; under Mono the page is drawn in points.
                 if (row++ < _printedRows) { dblTotal += i.Total; continue; }
-                if (y + lin + 5 * fontHeight + 35 > e.Graphics.VisibleClipBounds.Bottom)
+                if (y + lin + 5 * fontHeight + 35 > e.PageBounds.Bottom * (graphic.PageUnit == GraphicsUnit.Point ? 0.72 : 1))
                 {
                     _printedRows = row - 1;
                     e.HasMorePages = true;
